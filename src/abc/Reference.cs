@@ -224,25 +224,25 @@ namespace IPDAppOnline.abc {
     }
 
     /// <remarks/>
-    public delegate void InsertOperationDataCompletedEventHandler(object sender, InsertOperationDataCompletedEventArgs e);
+    public delegate void InsertOperationDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpOperationDataCompletedEventHandler(object sender, UpOperationDataCompletedEventArgs e);
+    public delegate void UpOperationDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteOperationCompletedEventHandler(object sender, DeleteOperationCompletedEventArgs e);
+    public delegate void DeleteOperationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetSurgAnaesthesiaIPDNoCompletedEventHandler(object sender, GetSurgAnaesthesiaIPDNoCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertSurgAnaesthesiaDataCompletedEventHandler(object sender, InsertSurgAnaesthesiaDataCompletedEventArgs e);
+    public delegate void InsertSurgAnaesthesiaDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpSurgAnaesthesiaDataCompletedEventHandler(object sender, UpSurgAnaesthesiaDataCompletedEventArgs e);
+    public delegate void UpSurgAnaesthesiaDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteSurgAnaesthesiaCompletedEventHandler(object sender, DeleteSurgAnaesthesiaCompletedEventArgs e);
+    public delegate void DeleteSurgAnaesthesiaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetDeliveryBabyDetailsDataSrNoCompletedEventHandler(object sender, GetDeliveryBabyDetailsDataSrNoCompletedEventArgs e);
@@ -254,19 +254,19 @@ namespace IPDAppOnline.abc {
     public delegate void GetDeliveryBabyDetailsIPDNoCompletedEventHandler(object sender, GetDeliveryBabyDetailsIPDNoCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertDeliveryBabyCompletedEventHandler(object sender, InsertDeliveryBabyCompletedEventArgs e);
+    public delegate void InsertDeliveryBabyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpDeliveryBabyDataCompletedEventHandler(object sender, UpDeliveryBabyDataCompletedEventArgs e);
+    public delegate void UpDeliveryBabyDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteDeliveryCompletedEventHandler(object sender, DeleteDeliveryCompletedEventArgs e);
+    public delegate void DeleteDeliveryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertMonitoringCompletedEventHandler(object sender, InsertMonitoringCompletedEventArgs e);
+    public delegate void InsertMonitoringCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpMonitoringCompletedEventHandler(object sender, UpMonitoringCompletedEventArgs e);
+    public delegate void UpMonitoringCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetMonitoringDataSrNoCompletedEventHandler(object sender, GetMonitoringDataSrNoCompletedEventArgs e);
@@ -278,19 +278,19 @@ namespace IPDAppOnline.abc {
     public delegate void GetMonitoringDetailsIPDNoCompletedEventHandler(object sender, GetMonitoringDetailsIPDNoCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteMonitoringSingleCompletedEventHandler(object sender, DeleteMonitoringSingleCompletedEventArgs e);
+    public delegate void DeleteMonitoringSingleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteMonitoringCompletedEventHandler(object sender, DeleteMonitoringCompletedEventArgs e);
+    public delegate void DeleteMonitoringCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertIPDMedTreatCompletedEventHandler(object sender, InsertIPDMedTreatCompletedEventArgs e);
+    public delegate void InsertIPDMedTreatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpIPDMedTreatCompletedEventHandler(object sender, UpIPDMedTreatCompletedEventArgs e);
+    public delegate void UpIPDMedTreatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteIPDMedTreatCompletedEventHandler(object sender, DeleteIPDMedTreatCompletedEventArgs e);
+    public delegate void DeleteIPDMedTreatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetIPDMedTreatSrNoCompletedEventHandler(object sender, GetIPDMedTreatSrNoCompletedEventArgs e);
@@ -314,28 +314,28 @@ namespace IPDAppOnline.abc {
     public delegate void GetOPDAdviceIDCompletedEventHandler(object sender, GetOPDAdviceIDCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteOPDAdviceCompletedEventHandler(object sender, DeleteOPDAdviceCompletedEventArgs e);
+    public delegate void DeleteOPDAdviceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpdateOPDAdviceCompletedEventHandler(object sender, UpdateOPDAdviceCompletedEventArgs e);
+    public delegate void UpdateOPDAdviceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertInfertilityCompletedEventHandler(object sender, InsertInfertilityCompletedEventArgs e);
+    public delegate void InsertInfertilityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpdateInfertilityCompletedEventHandler(object sender, UpdateInfertilityCompletedEventArgs e);
+    public delegate void UpdateInfertilityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertInfertilityInvestiCompletedEventHandler(object sender, InsertInfertilityInvestiCompletedEventArgs e);
+    public delegate void InsertInfertilityInvestiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpdateInfertilityInvestiCompletedEventHandler(object sender, UpdateInfertilityInvestiCompletedEventArgs e);
+    public delegate void UpdateInfertilityInvestiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertObstericCompletedEventHandler(object sender, InsertObstericCompletedEventArgs e);
+    public delegate void InsertObstericCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpdateObstericCompletedEventHandler(object sender, UpdateObstericCompletedEventArgs e);
+    public delegate void UpdateObstericCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetOPDPatientCompletedEventHandler(object sender, GetOPDPatientCompletedEventArgs e);
@@ -356,13 +356,13 @@ namespace IPDAppOnline.abc {
     public delegate void GetDoctorNameIDCompletedEventHandler(object sender, GetDoctorNameIDCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertDoctorNameCompletedEventHandler(object sender, InsertDoctorNameCompletedEventArgs e);
+    public delegate void InsertDoctorNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpDoctorNameCompletedEventHandler(object sender, UpDoctorNameCompletedEventArgs e);
+    public delegate void UpDoctorNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteDoctorNameCompletedEventHandler(object sender, DeleteDoctorNameCompletedEventArgs e);
+    public delegate void DeleteDoctorNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetRecpNoCompletedEventHandler(object sender, GetRecpNoCompletedEventArgs e);
@@ -377,28 +377,28 @@ namespace IPDAppOnline.abc {
     public delegate void GetOtherBillingAmountCompletedEventHandler(object sender, GetOtherBillingAmountCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertOtherBillingCompletedEventHandler(object sender, InsertOtherBillingCompletedEventArgs e);
+    public delegate void InsertOtherBillingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpOtherBillingCompletedEventHandler(object sender, UpOtherBillingCompletedEventArgs e);
+    public delegate void UpOtherBillingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteOtherBillingCompletedEventHandler(object sender, DeleteOtherBillingCompletedEventArgs e);
+    public delegate void DeleteOtherBillingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertRegisterPatientCompletedEventHandler(object sender, InsertRegisterPatientCompletedEventArgs e);
+    public delegate void InsertRegisterPatientCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeleteALLPatientListCompletedEventHandler(object sender, DeleteALLPatientListCompletedEventArgs e);
+    public delegate void DeleteALLPatientListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertOPDPatientCompletedEventHandler(object sender, InsertOPDPatientCompletedEventArgs e);
+    public delegate void InsertOPDPatientCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertPatientListCompletedEventHandler(object sender, InsertPatientListCompletedEventArgs e);
+    public delegate void InsertPatientListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpPatientListCompletedEventHandler(object sender, UpPatientListCompletedEventArgs e);
+    public delegate void UpPatientListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetPatientListAllDataCompletedEventHandler(object sender, GetPatientListAllDataCompletedEventArgs e);
@@ -419,13 +419,13 @@ namespace IPDAppOnline.abc {
     public delegate void GetPatientListOPDAmountCompletedEventHandler(object sender, GetPatientListOPDAmountCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void SearchPatientListNameCompletedEventHandler(object sender, SearchPatientListNameCompletedEventArgs e);
+    public delegate void SearchPatientListNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetOPDNoCompletedEventHandler(object sender, GetOPDNoCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void UpPaymentCompletedEventHandler(object sender, UpPaymentCompletedEventArgs e);
+    public delegate void UpPaymentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
     public delegate void GetRecNoCompletedEventHandler(object sender, GetRecNoCompletedEventArgs e);
@@ -434,8 +434,8 @@ namespace IPDAppOnline.abc {
     public delegate void GetPatientListDataCompletedEventHandler(object sender, GetPatientListDataCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void DeletePatientListCompletedEventHandler(object sender, DeletePatientListCompletedEventArgs e);
+    public delegate void DeletePatientListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     /// <remarks/>
-    public delegate void InsertNewPatientCompletedEventHandler(object sender, InsertNewPatientCompletedEventArgs e);
+    public delegate void InsertNewPatientCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }

@@ -74,9 +74,9 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnInsertNewDiagnosisOperationCompleted(object arg) {
-            // When jx is null the completion is dropped. No error, cancellation or user state
+            // When InsertNewDiagnosisCompleted is null the completion is dropped. No error, cancellation or user state
             // reaches anyone, so a failed insert goes unseen by the caller.
-            if ((this.jx != null)) {
+            if ((this.InsertNewDiagnosisCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds. The callback runs through the synchronization context captured when the
                 // call started; for a call started from a form, that is the UI thread.
@@ -84,7 +84,7 @@ namespace IPDAppOnline.abc {
                 // Error and Cancelled are passed on unchanged. A SOAP fault or network failure
                 // arrives here instead of being thrown, so handlers must check Error before
                 // treating the save as done.
-                this.jx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewDiagnosisCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,10 +197,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnUpNewDiagnosisOperationCompleted(object arg) {
-            // Without a jy handler, the outcome of the diagnosis update is discarded.
-            if ((this.jy != null)) {
+            // Without a UpNewDiagnosisCompleted handler, the outcome of the diagnosis update is discarded.
+            if ((this.UpNewDiagnosisCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewDiagnosisCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,11 +234,11 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetNewDiagnosisOperationCompleted(object arg) {
-            if ((this.jz != null)) {
+            if ((this.GetNewDiagnosisCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is forwarded together with Error and Cancelled, so a handler has to
-                // check Error before reading the DataSet. When jz is null the result is discarded.
-                this.jz(this, new GetNewDiagnosisCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // check Error before reading the DataSet. When GetNewDiagnosisCompleted is null the result is discarded.
+                this.GetNewDiagnosisCompleted(this, new GetNewDiagnosisCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,11 +349,11 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnInsertNewEmbryoDevelopmentOperationCompleted(object arg) {
-            // Without a ka handler, success and failure of the embryo insert are both silently
+            // Without a InsertNewEmbryoDevelopmentCompleted handler, success and failure of the embryo insert are both silently
             // lost.
-            if ((this.ka != null)) {
+            if ((this.InsertNewEmbryoDevelopmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ka(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewEmbryoDevelopmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,11 +385,11 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetNewEmbryoDevelopmentOperationCompleted(object arg) {
-            // Without a kb handler, the fetched DataSet is thrown away along with any error.
-            if ((this.kb != null)) {
+            // Without a GetNewEmbryoDevelopmentCompleted handler, the fetched DataSet is thrown away along with any error.
+            if ((this.GetNewEmbryoDevelopmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results travel alongside Error, so check Error before using the DataSet.
-                this.kb(this, new GetNewEmbryoDevelopmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryoDevelopmentCompleted(this, new GetNewEmbryoDevelopmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,10 +496,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnUpNewEmbryoDevelopmentOperationCompleted(object arg) {
-            // Without a kc handler, the outcome of the embryo update is discarded.
-            if ((this.kc != null)) {
+            // Without a UpNewEmbryoDevelopmentCompleted handler, the outcome of the embryo update is discarded.
+            if ((this.UpNewEmbryoDevelopmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewEmbryoDevelopmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -562,10 +562,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnInsertNewEmbryoEggdetailsOperationCompleted(object arg) {
-            // Without a kd handler, a failed egg insert is never reported back.
-            if ((this.kd != null)) {
+            // Without a InsertNewEmbryoEggdetailsCompleted handler, a failed egg insert is never reported back.
+            if ((this.InsertNewEmbryoEggdetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewEmbryoEggdetailsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,12 +598,12 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetNewEmbryoEggdetailsOperationCompleted(object arg) {
-            // Without a ke handler, the egg details read is lost whether it succeeded or not.
-            if ((this.ke != null)) {
+            // Without a GetNewEmbryoEggdetailsCompleted handler, the egg details read is lost whether it succeeded or not.
+            if ((this.GetNewEmbryoEggdetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // As with the other reads, a handler must check Error and Cancelled before
                 // trusting Results.
-                this.ke(this, new GetNewEmbryoEggdetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryoEggdetailsCompleted(this, new GetNewEmbryoEggdetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -635,12 +635,12 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetNewEmbryoEggNoOperationCompleted(object arg) {
-            // Without a kf handler, the egg number read is lost whether it succeeded or not.
-            if ((this.kf != null)) {
+            // Without a GetNewEmbryoEggNoCompleted handler, the egg number read is lost whether it succeeded or not.
+            if ((this.GetNewEmbryoEggNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and user state are forwarded so the handler can tell a failed
                 // read from an empty one.
-                this.kf(this, new GetNewEmbryoEggNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryoEggNoCompleted(this, new GetNewEmbryoEggNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

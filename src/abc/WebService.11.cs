@@ -46,14 +46,14 @@ namespace IPDAppOnline.abc {
         /// outcome, and a server error in the arguments is dropped without notice.
         /// </summary>
         private void OnDeleteNewEmbryoEggdetailsOperationCompleted(object arg) {
-            if ((this.kg != null)) {
+            if ((this.DeleteNewEmbryoEggdetailsCompleted != null)) {
                 // The cast holds only for the arguments that InvokeAsync posts. Anything else
                 // passed in throws InvalidCastException.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The delete has no return value, so only Error, Cancelled and UserState are
                 // passed on. A caller must check Error itself, because the background path never
                 // throws.
-                this.kg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteNewEmbryoEggdetailsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,11 +118,11 @@ namespace IPDAppOnline.abc {
         /// unreported.
         /// </summary>
         private void OnUpNewEmbryoEggdetailsOperationCompleted(object arg) {
-            if ((this.kh != null)) {
+            if ((this.UpNewEmbryoEggdetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState reach the handler. There is no result to
                 // forward.
-                this.kh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewEmbryoEggdetailsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace IPDAppOnline.abc {
         /// When ki is null a failed background insert is never reported.
         /// </summary>
         private void OnInsertNewEmbryologySheetOperationCompleted(object arg) {
-            if ((this.ki != null)) {
+            if ((this.InsertNewEmbryologySheetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ki(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewEmbryologySheetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,11 +271,11 @@ namespace IPDAppOnline.abc {
         /// When kj is null the fetched DataSet is thrown away.
         /// </summary>
         private void OnGetNewEmbryologySheetOperationCompleted(object arg) {
-            if ((this.kj != null)) {
+            if ((this.GetNewEmbryologySheetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void calls, the Results array is passed on so the handler can reach
                 // the DataSet.
-                this.kj(this, new GetNewEmbryologySheetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryologySheetCompleted(this, new GetNewEmbryologySheetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,9 +381,9 @@ namespace IPDAppOnline.abc {
         /// When kk is null a failed background update goes unnoticed.
         /// </summary>
         private void OnUpNewEmbryologySheetOperationCompleted(object arg) {
-            if ((this.kk != null)) {
+            if ((this.UpNewEmbryologySheetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewEmbryologySheetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,9 +516,9 @@ namespace IPDAppOnline.abc {
         /// When kl is null the outcome of a background transfer insert is not reported.
         /// </summary>
         private void OnInsertNewEmbryologyTransOperationCompleted(object arg) {
-            if ((this.kl != null)) {
+            if ((this.InsertNewEmbryologyTransCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewEmbryologyTransCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace IPDAppOnline.abc {
         /// When km is null a failed background delete gives no sign.
         /// </summary>
         private void OnDeleteNewEmbryologyTransOperationCompleted(object arg) {
-            if ((this.km != null)) {
+            if ((this.DeleteNewEmbryologyTransCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.km(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteNewEmbryologyTransCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -593,10 +593,10 @@ namespace IPDAppOnline.abc {
         /// When kn is null the fetched transfers are discarded.
         /// </summary>
         private void OnGetNewEmbryologyTransOperationCompleted(object arg) {
-            if ((this.kn != null)) {
+            if ((this.GetNewEmbryologyTransCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on so the handler can read the DataSet.
-                this.kn(this, new GetNewEmbryologyTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryologyTransCompleted(this, new GetNewEmbryologyTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -627,6 +627,13 @@ namespace IPDAppOnline.abc {
             this.InvokeAsync("GetNewEmbryologyTransDataSrNo", new object[] {
                         IPDNo,
                         SrNo}, this.GetNewEmbryologyTransDataSrNoOperationCompleted, userState);
+        }
+        
+        private void OnGetNewEmbryologyTransDataSrNoOperationCompleted(object arg) {
+            if ((this.GetNewEmbryologyTransDataSrNoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetNewEmbryologyTransDataSrNoCompleted(this, new GetNewEmbryologyTransDataSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -49,11 +49,11 @@ namespace IPDAppOnline.abc {
         /// thrown. When la is null, the outcome, including any error, is dropped without notice.
         /// </summary>
         private void OnInsertNewEmbryoVitrificationOperationCompleted(object arg) {
-            if ((this.la != null)) {
+            if ((this.InsertNewEmbryoVitrificationCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.la(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewEmbryoVitrificationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +124,9 @@ namespace IPDAppOnline.abc {
         /// When lb is null, the result of the update, including any error, is dropped.
         /// </summary>
         private void OnUpNewEmbryoVitrificationOperationCompleted(object arg) {
-            if ((this.lb != null)) {
+            if ((this.UpNewEmbryoVitrificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewEmbryoVitrificationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace IPDAppOnline.abc {
         /// When lc is null, the result of the delete, including any error, is dropped.
         /// </summary>
         private void OnDeleteNewEmbryoVitrificationOperationCompleted(object arg) {
-            if ((this.lc != null)) {
+            if ((this.DeleteNewEmbryoVitrificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteNewEmbryoVitrificationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,11 +193,11 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetNewEmbryoVitrificationOperationCompleted(object arg) {
-            if ((this.ld != null)) {
+            if ((this.GetNewEmbryoVitrificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Get operations pass invokeArgs.Results on, so the fetched data travels with
                 // the event args. The void operations pass only Error, Cancelled and UserState.
-                this.ld(this, new GetNewEmbryoVitrificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryoVitrificationCompleted(this, new GetNewEmbryoVitrificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,10 +223,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetNewEmbryoVitrificationSrNoOperationCompleted(object arg) {
-            // When le is null, the fetched data and any error are both dropped.
-            if ((this.le != null)) {
+            // When GetNewEmbryoVitrificationSrNoCompleted is null, the fetched data and any error are both dropped.
+            if ((this.GetNewEmbryoVitrificationSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.le(this, new GetNewEmbryoVitrificationSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryoVitrificationSrNoCompleted(this, new GetNewEmbryoVitrificationSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,10 +253,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetDetailsNewEmbryoVitrificationSrNoOperationCompleted(object arg) {
-            // When lf is null, the fetched data and any error are both dropped.
-            if ((this.lf != null)) {
+            // When GetDetailsNewEmbryoVitrificationSrNoCompleted is null, the fetched data and any error are both dropped.
+            if ((this.GetDetailsNewEmbryoVitrificationSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lf(this, new GetDetailsNewEmbryoVitrificationSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDetailsNewEmbryoVitrificationSrNoCompleted(this, new GetDetailsNewEmbryoVitrificationSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace IPDAppOnline.abc {
         /// When lg is null, the insert's outcome, including any error, is dropped.
         /// </summary>
         private void OnInsertNewIVFDataOperationCompleted(object arg) {
-            if ((this.lg != null)) {
+            if ((this.InsertNewIVFDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewIVFDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace IPDAppOnline.abc {
         /// When lh is null, the update's outcome, including any error, is dropped.
         /// </summary>
         private void OnUpNewIVFDataOperationCompleted(object arg) {
-            if ((this.lh != null)) {
+            if ((this.UpNewIVFDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewIVFDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,10 +503,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetNewIVFDataOperationCompleted(object arg) {
-            // When li is null, the fetched data and any error are both dropped.
-            if ((this.li != null)) {
+            // When GetNewIVFDataCompleted is null, the fetched data and any error are both dropped.
+            if ((this.GetNewIVFDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.li(this, new GetNewIVFDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewIVFDataCompleted(this, new GetNewIVFDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -591,9 +591,9 @@ namespace IPDAppOnline.abc {
         /// When lj is null, the insert's outcome, including any error, is dropped.
         /// </summary>
         private void OnInsertNewMaleInvestigationOperationCompleted(object arg) {
-            if ((this.lj != null)) {
+            if ((this.InsertNewMaleInvestigationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewMaleInvestigationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,6 +610,22 @@ namespace IPDAppOnline.abc {
         /// </summary>
         public void GetNewMaleInvestigationAsync(string IPDNo) {
             this.GetNewMaleInvestigationAsync(IPDNo, null);
+        }
+        
+        /// <remarks/>
+        public void GetNewMaleInvestigationAsync(string IPDNo, object userState) {
+            if ((this.GetNewMaleInvestigationOperationCompleted == null)) {
+                this.GetNewMaleInvestigationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetNewMaleInvestigationOperationCompleted);
+            }
+            this.InvokeAsync("GetNewMaleInvestigation", new object[] {
+                        IPDNo}, this.GetNewMaleInvestigationOperationCompleted, userState);
+        }
+        
+        private void OnGetNewMaleInvestigationOperationCompleted(object arg) {
+            if ((this.GetNewMaleInvestigationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetNewMaleInvestigationCompleted(this, new GetNewMaleInvestigationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

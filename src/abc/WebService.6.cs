@@ -30,13 +30,13 @@ namespace IPDAppOnline.abc {
         /// controls.
         /// </summary>
         private void OnDeleteIPDMedTreatOperationCompleted(object arg) {
-            // When cs is null the outcome is dropped, including any error, and nothing else
+            // When DeleteIPDMedTreatCompleted is null the outcome is dropped, including any error, and nothing else
             // reports it.
-            if ((this.cs != null)) {
+            if ((this.DeleteIPDMedTreatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only error, cancellation and user state are forwarded. There is no result to
                 // read, so a handler must check Error before treating the delete as done.
-                this.cs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteIPDMedTreatCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -66,12 +66,12 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetIPDMedTreatSrNoOperationCompleted(object arg) {
-            // When ct is null the results and any error are dropped.
-            if ((this.ct != null)) {
+            // When GetIPDMedTreatSrNoCompleted is null the results and any error are dropped.
+            if ((this.GetIPDMedTreatSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The whole Results array is handed on. Its first entry is the DataSet, as in the
                 // blocking call.
-                this.ct(this, new GetIPDMedTreatSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPDMedTreatSrNoCompleted(this, new GetIPDMedTreatSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,10 +101,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetIPDMedTreatDataSrNoOperationCompleted(object arg) {
-            // When cu is null the results and any error are dropped.
-            if ((this.cu != null)) {
+            // When GetIPDMedTreatDataSrNoCompleted is null the results and any error are dropped.
+            if ((this.GetIPDMedTreatDataSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new GetIPDMedTreatDataSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPDMedTreatDataSrNoCompleted(this, new GetIPDMedTreatDataSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,10 +138,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetIPDMedTreatDataActionIPDOperationCompleted(object arg) {
-            // When cv is null the results and any error are dropped.
-            if ((this.cv != null)) {
+            // When GetIPDMedTreatDataActionIPDCompleted is null the results and any error are dropped.
+            if ((this.GetIPDMedTreatDataActionIPDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new GetIPDMedTreatDataActionIPDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPDMedTreatDataActionIPDCompleted(this, new GetIPDMedTreatDataActionIPDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,10 +171,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetIPDMedTreatDataIPDOperationCompleted(object arg) {
-            // When cw is null the results and any error are dropped.
-            if ((this.cw != null)) {
+            // When GetIPDMedTreatDataIPDCompleted is null the results and any error are dropped.
+            if ((this.GetIPDMedTreatDataIPDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new GetIPDMedTreatDataIPDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPDMedTreatDataIPDCompleted(this, new GetIPDMedTreatDataIPDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,10 +204,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetProcedureListAdmitedINOperationCompleted(object arg) {
-            // When cx is null the results and any error are dropped.
-            if ((this.cx != null)) {
+            // When GetProcedureListAdmitedINCompleted is null the results and any error are dropped.
+            if ((this.GetProcedureListAdmitedINCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new GetProcedureListAdmitedINCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetProcedureListAdmitedINCompleted(this, new GetProcedureListAdmitedINCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,11 +237,11 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetOPDAdviceNameOperationCompleted(object arg) {
-            // When cy is null the results and any error are dropped. The Results array here holds
+            // When GetOPDAdviceNameCompleted is null the results and any error are dropped. The Results array here holds
             // a DataTable, not a DataSet.
-            if ((this.cy != null)) {
+            if ((this.GetOPDAdviceNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new GetOPDAdviceNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOPDAdviceNameCompleted(this, new GetOPDAdviceNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,10 +270,10 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnGetOPDAdviceIDOperationCompleted(object arg) {
-            // When cz is null the results and any error are dropped.
-            if ((this.cz != null)) {
+            // When GetOPDAdviceIDCompleted is null the results and any error are dropped.
+            if ((this.GetOPDAdviceIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new GetOPDAdviceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOPDAdviceIDCompleted(this, new GetOPDAdviceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,11 +301,11 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnDeleteOPDAdviceOperationCompleted(object arg) {
-            // When da is null the outcome of the delete, including a failure, goes unreported.
-            if ((this.da != null)) {
+            // When DeleteOPDAdviceCompleted is null the outcome of the delete, including a failure, goes unreported.
+            if ((this.DeleteOPDAdviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result to forward. A handler learns of failure only through Error.
-                this.da(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteOPDAdviceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,12 +339,12 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnUpdateOPDAdviceOperationCompleted(object arg) {
-            // When db is null the outcome of the update, including a failure, goes unreported.
-            if ((this.db != null)) {
+            // When UpdateOPDAdviceCompleted is null the outcome of the update, including a failure, goes unreported.
+            if ((this.UpdateOPDAdviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only error, cancellation and user state are passed. Check Error before assuming
                 // the advice was changed.
-                this.db(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateOPDAdviceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,12 +464,12 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnInsertInfertilityOperationCompleted(object arg) {
-            // When dc is null a failed insert goes unreported.
-            if ((this.dc != null)) {
+            // When InsertInfertilityCompleted is null a failed insert goes unreported.
+            if ((this.InsertInfertilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result to forward, so a handler learns of failure only through
                 // Error.
-                this.dc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertInfertilityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,12 +587,12 @@ namespace IPDAppOnline.abc {
         }
         
         private void OnUpdateInfertilityOperationCompleted(object arg) {
-            // When dd is null a failed update goes unreported.
-            if ((this.dd != null)) {
+            // When UpdateInfertilityCompleted is null a failed update goes unreported.
+            if ((this.UpdateInfertilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result to forward, so a handler learns of failure only through
                 // Error.
-                this.dd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInfertilityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

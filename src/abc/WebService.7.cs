@@ -132,13 +132,13 @@ namespace IPDAppOnline.abc {
         /// nothing, so only the error, the cancellation flag and the user state are passed on.
         /// </summary>
         private void OnInsertInfertilityInvestiOperationCompleted(object arg) {
-            // When de is null the outcome is dropped, including any Error, so a failed background
+            // When InsertInfertilityInvestiCompleted is null the outcome is dropped, including any Error, so a failed background
             // save goes unnoticed by the caller.
-            if ((this.de != null)) {
+            if ((this.InsertInfertilityInvestiCompleted != null)) {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs, which is what makes
                 // the cast hold.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertInfertilityInvestiCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,10 +256,10 @@ namespace IPDAppOnline.abc {
         /// the args raised here.
         /// </summary>
         private void OnUpdateInfertilityInvestiOperationCompleted(object arg) {
-            // A null df drops the result and any error of the update.
-            if ((this.df != null)) {
+            // A null UpdateInfertilityInvestiCompleted drops the result and any error of the update.
+            if ((this.UpdateInfertilityInvestiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInfertilityInvestiCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,10 +339,10 @@ namespace IPDAppOnline.abc {
         /// Void operation: only the error, cancel flag and user state are forwarded.
         /// </summary>
         private void OnInsertObstericOperationCompleted(object arg) {
-            // A null dg drops the outcome, including any error.
-            if ((this.dg != null)) {
+            // A null InsertObstericCompleted drops the outcome, including any error.
+            if ((this.InsertObstericCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertObstericCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,10 +418,10 @@ namespace IPDAppOnline.abc {
         /// Void operation: only the error, cancel flag and user state are forwarded.
         /// </summary>
         private void OnUpdateObstericOperationCompleted(object arg) {
-            // A null dh drops the outcome, including any error.
-            if ((this.dh != null)) {
+            // A null UpdateObstericCompleted drops the outcome, including any error.
+            if ((this.UpdateObstericCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateObstericCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,10 +463,10 @@ namespace IPDAppOnline.abc {
         /// carry the returned DataSet.
         /// </summary>
         private void OnGetOPDPatientOperationCompleted(object arg) {
-            // A null di drops both the data and any error.
-            if ((this.di != null)) {
+            // A null GetOPDPatientCompleted drops both the data and any error.
+            if ((this.GetOPDPatientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new GetOPDPatientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOPDPatientCompleted(this, new GetOPDPatientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,10 +500,10 @@ namespace IPDAppOnline.abc {
         /// Results are forwarded so the completion args can expose the medicine DataSet.
         /// </summary>
         private void OnGetAutoMedicineNameOperationCompleted(object arg) {
-            // A null dj drops both the data and any error.
-            if ((this.dj != null)) {
+            // A null GetAutoMedicineNameCompleted drops both the data and any error.
+            if ((this.GetAutoMedicineNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new GetAutoMedicineNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAutoMedicineNameCompleted(this, new GetAutoMedicineNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,10 +537,10 @@ namespace IPDAppOnline.abc {
         /// Results are forwarded so the completion args can carry the DataTable.
         /// </summary>
         private void OnGetDrListDropdownOperationCompleted(object arg) {
-            // A null dk drops both the data and any error.
-            if ((this.dk != null)) {
+            // A null GetDrListDropdownCompleted drops both the data and any error.
+            if ((this.GetDrListDropdownCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new GetDrListDropdownCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDrListDropdownCompleted(this, new GetDrListDropdownCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -573,10 +573,10 @@ namespace IPDAppOnline.abc {
         /// Results are forwarded for the completion args.
         /// </summary>
         private void OnGetDoctorNameListOperationCompleted(object arg) {
-            // A null dl drops both the data and any error.
-            if ((this.dl != null)) {
+            // A null GetDoctorNameListCompleted drops both the data and any error.
+            if ((this.GetDoctorNameListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new GetDoctorNameListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDoctorNameListCompleted(this, new GetDoctorNameListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -609,10 +609,10 @@ namespace IPDAppOnline.abc {
         /// Results are forwarded for the completion args.
         /// </summary>
         private void OnGetAllDoctorNameOperationCompleted(object arg) {
-            // A null dm drops both the data and any error.
-            if ((this.dm != null)) {
+            // A null GetAllDoctorNameCompleted drops both the data and any error.
+            if ((this.GetAllDoctorNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new GetAllDoctorNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllDoctorNameCompleted(this, new GetAllDoctorNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -642,6 +642,13 @@ namespace IPDAppOnline.abc {
             // The single ID is sent in the same position as in the synchronous call.
             this.InvokeAsync("GetDoctorNameID", new object[] {
                         ID}, this.GetDoctorNameIDOperationCompleted, userState);
+        }
+        
+        private void OnGetDoctorNameIDOperationCompleted(object arg) {
+            if ((this.GetDoctorNameIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDoctorNameIDCompleted(this, new GetDoctorNameIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

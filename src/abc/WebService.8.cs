@@ -596,5 +596,12 @@ namespace IPDAppOnline.abc {
                         MonthSearch,
                         ID}, this.UpBillReceiptOperationCompleted, userState);
         }
+        
+        private void OnUpBillReceiptOperationCompleted(object arg) {
+            if ((this.UpBillReceiptCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpBillReceiptCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -108,6 +108,47 @@ namespace IPDAppOnline.abc {
         }
         
         /// <remarks/>
+        public event InsertNewCycleDetailsCompletedEventHandler InsertNewCycleDetailsCompleted;
+        
+        /// <summary>
+        /// The service's address comes from the WebServiceUrl setting in the application's config file.
+        /// </summary>
+        public WebService() {
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["WebServiceUrl"];
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        /// <remarks/>
         public new void CancelAsync(object userState) {
             // Cancels only the pending call started with this same userState object. If that call
             // has already completed, this has no effect.

@@ -1,0 +1,19 @@
+-- The local database the screens copy a patient's records into and the reports read.
+CREATE TABLE PatientDetails(IPDNo TEXT COLLATE NOCASE, DOA TEXT, TOA TEXT, PtName TEXT, PtAge TEXT, PtEdu TEXT, PtQuali TEXT, HuName TEXT, HuAge TEXT, HuEdu TEXT, HuQuali TEXT, Religion TEXT, Address TEXT, PhoneNo TEXT, AadharNo TEXT, SearchDate TEXT, MonthSearch TEXT, OPDFee TEXT, HuAdharNo TEXT, PerAddress TEXT, HospDep TEXT, Gend TEXT, heig TEXT, weig TEXT, Status1 TEXT, opsrno TEXT, regno TEXT, relat TEXT, BP TEXT, fever TEXT, drname TEXT, year1 TEXT, DOD TEXT, DOT TEXT, OTSearchDate TEXT, OTMonthDate TEXT, AdviceOnDischarge TEXT, TMonNo TEXT, TYrNo TEXT, ActionTake TEXT, SpNotes TEXT, HospCourse TEXT, DOB TEXT, ConsentDesc TEXT);
+CREATE TABLE Operation(IPDNo TEXT COLLATE NOCASE, PtName TEXT, DOO TEXT, TOO TEXT, DOOT TEXT, PreopMap TEXT, Postopmap TEXT, Indication TEXT, Oper TEXT, OperNote TEXT, IndiNote TEXT, ProvDiag TEXT, Associll TEXT, MonthSearch TEXT, SearchDate TEXT, shortnote TEXT, prcoe TEXT, monotno TEXT, ExtraNote TEXT, surg1 TEXT, surg2 TEXT, surg3 TEXT, MTPType TEXT, modeofter TEXT, methodofter TEXT, Sex TEXT, Termination TEXT, Yearlyno TEXT, duration TEXT, year1 TEXT, MTPRemark TEXT, Indilbl TEXT);
+CREATE TABLE HistoryExamination(IPDNo TEXT COLLATE NOCASE, Look TEXT, Temp TEXT, HRPR TEXT, RR TEXT, SPO2 TEXT, Other TEXT, BP TEXT, Pallar TEXT, Oedem TEXT, ICT TEXT, Cynosis TEXT, RespSyst TEXT, CVS TEXT, PA TEXT, CNS TEXT, Diagnosis TEXT, treat TEXT, CC TEXT, HOPI TEXT, pasthist TEXT, immuHist TEXT, DietHist TEXT, SocioHist TEXT, gravida TEXT, parity TEXT, Abortion TEXT, Live TEXT, male TEXT, female TEXT, lscs TEXT, ftnd TEXT, forcep TEXT, vacuum TEXT, LMP TEXT, EDD TEXT, gawk TEXT);
+CREATE TABLE Investigate(IPDNo TEXT COLLATE NOCASE, CBC TEXT, WBC TEXT, plate TEXT, bloodgrp TEXT, bloodsug TEXT, BT TEXT, CT TEXT, Sickling TEXT, Urine TEXT, AB TEXT, sugar TEXT, T3 TEXT, T4 TEXT, TSH TEXT, VDRL TEXT, HbsAg TEXT, HIV TEXT, HCV TEXT, Urea TEXT, screa TEXT, sgot TEXT, sgpt TEXT, sbilirub TEXT, dobmar TEXT, quadmark TEXT, torch TEXT, songr TEXT, anyoth TEXT);
+CREATE TABLE SurgAnaest(IPDNo TEXT COLLATE NOCASE, ExDate TEXT, Anaesthetist TEXT, Anaesthetia TEXT, Notes TEXT, searchdate TEXT, monthsearch TEXT);
+CREATE TABLE BabyDetails(SrNo NUMERIC, IPDNo TEXT COLLATE NOCASE, sex TEXT, wt TEXT, DateOfDel TEXT, TimeOfDel TEXT, SearchDate TEXT, MonthSearch TEXT, Statu TEXT, apgscr TEXT, BldGrp TEXT);
+CREATE TABLE Monitoring(SrNo NUMERIC, IPDNo TEXT COLLATE NOCASE, ExDate TEXT, ExTime TEXT, PRHR TEXT, SPO2 TEXT, RR TEXT, Temp TEXT, BP TEXT, UrinOp TEXT, MonthSearch TEXT, searchdate TEXT, remark TEXT, Inpu TEXT, drname TEXT, PtName TEXT, DrainOP TEXT);
+CREATE TABLE Diagnose(SrNo NUMERIC, IPDNo TEXT COLLATE NOCASE, medtyp TEXT, MedName1 TEXT, Dose1 TEXT, Days1 TEXT, totqty1 TEXT, medadvice TEXT, acti TEXT, dosety TEXT, route TEXT, narcodrug TEXT, batchno TEXT, ExDate TEXT, SearchDate NUMERIC, MonthSearch NUMERIC, StartTime TEXT, EndTime TEXT, GivenBy TEXT);
+CREATE TABLE NewBill(IPDNo TEXT COLLATE NOCASE, billno NUMERIC, bdate TEXT, name1 TEXT COLLATE NOCASE, Charge NUMERIC, qty NUMERIC, totamt NUMERIC, SearchDate NUMERIC, MonthSearch NUMERIC);
+CREATE TABLE Medicine(SrNo NUMERIC, MedicineType TEXT, MedName TEXT, Dose TEXT, Days1 TEXT, MedAdvice TEXT, narcodrug TEXT, rout TEXT, DoseTyp TEXT);
+CREATE TABLE IPDAdvice(ID INTEGER PRIMARY KEY AUTOINCREMENT, Advice TEXT, Details TEXT);
+CREATE TABLE ExtraNotes(Notes TEXT COLLATE NOCASE, Details TEXT);
+CREATE TABLE MedAdvice(advice TEXT);
+INSERT INTO ExtraNotes VALUES('High Risk', 'The patient and relatives have been told that the case is high risk.');
+INSERT INTO ExtraNotes VALUES('Blood Arranged', 'Blood has been arranged before the procedure.');
+INSERT INTO MedAdvice VALUES('After food');
+INSERT INTO MedAdvice VALUES('Before food');
+INSERT INTO MedAdvice VALUES('At bed time');

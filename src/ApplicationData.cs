@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Configuration;
 
 namespace IPDAppOnline
 {
@@ -9,7 +8,7 @@ namespace IPDAppOnline
     /// </summary>
     public static class ApplicationData
     {
-        public static string connection = ConfigurationManager.AppSettings["LocalDatabase"];
+        public static string connection = GlobalClass.Setting("LocalDatabase");
         public static string IPDNo;
         public static string PtName;
         public static string Action;

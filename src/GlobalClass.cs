@@ -8,9 +8,19 @@ namespace IPDAppOnline
     /// </summary>
     public static class GlobalClass
     {
-        public static string hostIP = ConfigurationManager.AppSettings["LocalDatabase"];
+        public static string hostIP = Setting("LocalDatabase");
         public static string conn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + hostIP;
         // The group short name SelectPresc picked, until TreatmentOnIndoor has added its medicines.
         public static string prescription;
+
+        /// <summary>
+        /// A setting of the program's own config file. It is read from the file, because once the
+        /// web-service proxy has started, Mono's System.Web answers ConfigurationManager.AppSettings
+        /// from its web configuration instead.
+        /// </summary>
+        public static string Setting(string key)
+        {
+            return ConfigurationManager.OpenExeConfiguration(typeof(GlobalClass).Assembly.Location).AppSettings.Settings[key].Value;
+        }
     }
 }

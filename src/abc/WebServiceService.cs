@@ -114,7 +114,7 @@ namespace IPDAppOnline.abc {
         /// The service's address comes from the WebServiceUrl setting in the application's config file.
         /// </summary>
         public WebService() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["WebServiceUrl"];
+            this.Url = global::IPDAppOnline.GlobalClass.Setting("WebServiceUrl");
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

@@ -15,10 +15,12 @@ namespace IPDAppOnline.Tests
         private void AssertCopied(string ipdno, string name, int bills)
         {
             Assert.Equal(name, Local("SELECT PtName FROM PatientDetails WHERE IPDNo = @p0", ipdno).Rows[0][0]);
-            foreach (string table in new[] { "Operation", "HistoryExamination", "Investigate", "SurgAnaest", "Diagnose" })
+            foreach (string table in new[] { "Operation", "HistoryExamination", "Investigate", "SurgAnaest" })
             {
                 Assert.Equal(1, Count(Local("SELECT * FROM " + table + " WHERE IPDNo = @p0", ipdno)));
             }
+            int treatments = new app::IPDAppOnline.abc.WebService().GetIPDMedTreatDataIPD(ipdno).Tables["IPDDiagnose"].Rows.Count;
+            Assert.Equal(treatments, Count(Local("SELECT * FROM Diagnose WHERE IPDNo = @p0", ipdno)));
             Assert.Equal(bills, Count(Local("SELECT * FROM NewBill WHERE IPDNo = @p0", ipdno)));
         }
 

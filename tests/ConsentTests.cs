@@ -114,7 +114,7 @@ namespace IPDAppOnline.Tests
             };
             GlobalClass.conn = null;
             chooser.Start();
-            Call(form, "btnUpload_Click");
+            Call(form, "btnUpload_Click", null, DialogResult.None);
 
             Assert.Equal("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Database, GlobalClass.conn);
             Assert.Equal(Database, ApplicationData.connection);

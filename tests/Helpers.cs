@@ -112,10 +112,10 @@ namespace IPDAppOnline.Tests
         }
 
         // The form a handler opened.
-        protected static Form Opened(object form, string handler, DialogResult answer = DialogResult.Yes)
+        protected static Form Opened(object form, string handler, object args = null, DialogResult answer = DialogResult.Yes)
         {
             System.Collections.ArrayList before = new System.Collections.ArrayList(Application.OpenForms);
-            Call(form, handler, null, answer);
+            Call(form, handler, args, answer);
             foreach (Form open in Application.OpenForms)
             {
                 if (!before.Contains(open))

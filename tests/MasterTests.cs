@@ -107,6 +107,13 @@ namespace IPDAppOnline.Tests
             AddMedicine("None " + unique, "");
             Assert.Equal("4", service.GetMedicineDataName("Four " + unique).Tables["Medicine"].Rows[0]["Dose"]);
             Assert.Equal("0", service.GetMedicineDataName("None " + unique).Tables["Medicine"].Rows[0]["Dose"]);
+            DeleteMedicine("Four " + unique);
+            DeleteMedicine("None " + unique);
+        }
+
+        private void DeleteMedicine(string name)
+        {
+            service.DeleteMedicine(service.GetMedicineDataName(name).Tables["Medicine"].Rows[0]["SrNo"].ToString());
         }
 
         [Fact]
@@ -129,6 +136,7 @@ namespace IPDAppOnline.Tests
 
             TreatmentOnIndoor back = (TreatmentOnIndoor)Opened(form, "btnExit_Click");
             Assert.Equal("IPD/2", Get<Label>(back, "lblIPDNo").Text);
+            DeleteMedicine("Edit " + unique);
         }
 
         private TreatmentOnIndoor Treatment()
@@ -218,6 +226,10 @@ namespace IPDAppOnline.Tests
             Assert.Equal(2, Count(Local("SELECT * FROM Diagnose WHERE GivenBy = @p0", "Group " + unique)));
             Assert.Null(app::IPDAppOnline.GlobalClass.prescription);
             Assert.Equal(before + 2, Get<DataGridView>(again, "dataGridView1").Rows.Count);
+            foreach (DataRow row in added)
+            {
+                service.DeleteIPDMedTreat(row["SrNo"].ToString());
+            }
         }
 
         [Fact]

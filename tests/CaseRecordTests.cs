@@ -73,7 +73,13 @@ namespace IPDAppOnline.Tests
             AssertCopied("IPD/2", "Meena Joshi", 1);
             AssertReports(form, "IPD/2", 10);
             Assert.Contains("{BabyDetails.Statu} ='Live'", Viewer(Opened(form, "btnBabyCert_Click")));
-            Assert.IsType<CertificateSelect>(Opened(form, "btnCertificate_Click"));
+            CertificateSelect select = (CertificateSelect)Opened(form, "btnCertificate_Click");
+            ListBox patients = Get<ListBox>(select, "lstEmpName");
+            patients.SelectedIndex = patients.FindStringExact("Meena Joshi");
+            Get<ComboBox>(select, "ddlCertificate").SelectedItem = "MTPConsent";
+            string shown = Viewer(Opened(select, "btnShow_Click"));
+            Assert.Contains("Report: MTPNewConsentRep", shown);
+            Assert.Contains("'IPD/2'", shown);
         }
 
         [Fact]

@@ -43,6 +43,7 @@ namespace IPDAppOnline
             AddButton("Normal Delivery", () => new IPDCaseNormalRecord(IPDNo, PtName));
             AddButton("Obstetric Case", () => new IPDCaseObesRecord(IPDNo, PtName));
             AddButton("Forms", () => new IPDFormRecord(IPDNo, PtName));
+            // The treatment grid lists the patient's "SURG" rows, so that is the action passed.
             AddButton("Treatment", () => new TreatmentOnIndoor(IPDNo, PtName, "SURG"));
             AddButton("History", () => new UpHistoryExamination(IPDNo, PtName, "SURG"));
             this.BackColor = Color.FromArgb(64, 0, 64);

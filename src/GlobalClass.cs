@@ -8,6 +8,8 @@ namespace IPDAppOnline
     /// </summary>
     public static class GlobalClass
     {
+        // Declared first: the fields below read their values from it.
+        private static readonly Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(GlobalClass).Assembly.Location);
         public static string hostIP = Setting("LocalDatabase");
         public static string conn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + hostIP;
         // The group short name SelectPresc picked, until TreatmentOnIndoor has added its medicines.
@@ -20,7 +22,7 @@ namespace IPDAppOnline
         /// </summary>
         public static string Setting(string key)
         {
-            return ConfigurationManager.OpenExeConfiguration(typeof(GlobalClass).Assembly.Location).AppSettings.Settings[key].Value;
+            return config.AppSettings.Settings[key].Value;
         }
     }
 }

@@ -17,11 +17,11 @@ namespace IPDAppOnline.Tests
             Assert.Equal(name, Local("SELECT PtName FROM PatientDetails WHERE IPDNo = @p0", ipdno).Rows[0][0]);
             foreach (string table in new[] { "Operation", "HistoryExamination", "Investigate", "SurgAnaest" })
             {
-                Assert.Equal(1, Count(Local("SELECT * FROM " + table + " WHERE IPDNo = @p0", ipdno)));
+                Assert.Equal(1, Local("SELECT * FROM " + table + " WHERE IPDNo = @p0", ipdno).Rows.Count);
             }
             int treatments = new app::IPDAppOnline.abc.WebService().GetIPDMedTreatDataIPD(ipdno).Tables["IPDDiagnose"].Rows.Count;
-            Assert.Equal(treatments, Count(Local("SELECT * FROM Diagnose WHERE IPDNo = @p0", ipdno)));
-            Assert.Equal(bills, Count(Local("SELECT * FROM NewBill WHERE IPDNo = @p0", ipdno)));
+            Assert.Equal(treatments, Local("SELECT * FROM Diagnose WHERE IPDNo = @p0", ipdno).Rows.Count);
+            Assert.Equal(bills, Local("SELECT * FROM NewBill WHERE IPDNo = @p0", ipdno).Rows.Count);
         }
 
         private static void AssertReports(Form form, string ipdno, int buttons)
@@ -96,10 +96,10 @@ namespace IPDAppOnline.Tests
         {
             new IPDCaseNormalRecord("IPD/3", "Asha More");
 
-            Assert.Equal(1, Count(Local("SELECT * FROM PatientDetails WHERE IPDNo = 'IPD/3'")));
-            Assert.Equal(1, Count(Local("SELECT * FROM BabyDetails WHERE IPDNo = 'IPD/3'")));
-            Assert.Equal(0, Count(Local("SELECT * FROM Operation")));
-            Assert.Equal(0, Count(Local("SELECT * FROM NewBill")));
+            Assert.Equal(1, Local("SELECT * FROM PatientDetails WHERE IPDNo = 'IPD/3'").Rows.Count);
+            Assert.Equal(1, Local("SELECT * FROM BabyDetails WHERE IPDNo = 'IPD/3'").Rows.Count);
+            Assert.Equal(0, Local("SELECT * FROM Operation").Rows.Count);
+            Assert.Equal(0, Local("SELECT * FROM NewBill").Rows.Count);
         }
     }
 }

@@ -119,7 +119,7 @@ namespace IPDAppOnline.Tests
             Assert.Equal("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Database, GlobalClass.conn);
             Assert.Equal(Database, ApplicationData.connection);
             new IPDCaseRecord("IPD/2", "Meena Joshi");
-            Assert.Equal(1, Count(Local("SELECT * FROM PatientDetails WHERE IPDNo = 'IPD/2'")));
+            Assert.Equal(1, Local("SELECT * FROM PatientDetails WHERE IPDNo = 'IPD/2'").Rows.Count);
         }
 
         private static System.Collections.Generic.IEnumerable<Control> All(Control parent)

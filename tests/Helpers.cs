@@ -61,11 +61,6 @@ namespace IPDAppOnline.Tests
             }
         }
 
-        protected static long Count(DataTable table)
-        {
-            return table.Rows.Count;
-        }
-
         protected static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy).GetValue(form);

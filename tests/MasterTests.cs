@@ -93,7 +93,7 @@ namespace IPDAppOnline.Tests
             Assert.Equal((max + 1).ToString(), stored["SrNo"].ToString());
             Assert.Equal("2", stored["Dose"]);
             Assert.Contains("Med " + unique, Column(Get<DataGridView>(form, "dataGridView1"), 2));
-            Assert.Equal(1, Count(Local("SELECT * FROM Medicine WHERE SrNo = @p0 AND MedName = @p1", (long)max + 1, "Med " + unique)));
+            Assert.Equal(1, Local("SELECT * FROM Medicine WHERE SrNo = @p0 AND MedName = @p1", (long)max + 1, "Med " + unique).Rows.Count);
 
             PressOnRow(form, "dataGridView1", 2, "Med " + unique, Keys.Delete);
             Assert.Empty(service.GetMedicineDataName("Med " + unique).Tables["Medicine"].Rows);
@@ -223,7 +223,7 @@ namespace IPDAppOnline.Tests
             DataRow[] added = service.GetIPDMedTreatDataIPD("IPD/1").Tables["IPDDiagnose"].Select("GivenBy = 'Group " + unique + "'");
             Assert.Equal(new[] { "Ceftriaxone", "Pantoprazole" }, added.Select(row => row["MedName1"].ToString()).OrderBy(name => name).ToArray());
             Assert.Equal(before + 2, service.GetIPDMedTreatDataIPD("IPD/1").Tables["IPDDiagnose"].Rows.Count);
-            Assert.Equal(2, Count(Local("SELECT * FROM Diagnose WHERE GivenBy = @p0", "Group " + unique)));
+            Assert.Equal(2, Local("SELECT * FROM Diagnose WHERE GivenBy = @p0", "Group " + unique).Rows.Count);
             Assert.Null(app::IPDAppOnline.GlobalClass.prescription);
             Assert.Equal(before + 2, Get<DataGridView>(again, "dataGridView1").Rows.Count);
             foreach (DataRow row in added)

@@ -1,6 +1,4 @@
 namespace IPDAppOnline.abc {
-    using System.Web.Services.Protocols;
-    
     
     /// <summary>
     /// The operations that the forms call and that no other part of the proxy holds, written as

@@ -680,9 +680,9 @@ namespace IPDAppOnline
                         dr = MessageBox.Show("Are you sure want to EDIT this record ( " + MedType + "-" + MedNam + "-" + Dosee + " )?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (dr == DialogResult.Yes)
                         {
-                            // The edit form receives only the SrNo, and this form hides, not
+                            // The edit form receives the SrNo and this form, which hides, not
                             // closes, while it is open.
-                            UpMedicine mediup = new UpMedicine(EditSrNo);
+                            UpMedicine mediup = new UpMedicine(EditSrNo, this);
                             mediup.MdiParent = this.MdiParent;
                             mediup.Show();
                             this.Hide();
@@ -710,7 +710,7 @@ namespace IPDAppOnline
                     dr = MessageBox.Show("Are you sure want to EDIT this record ( " + MedType + "-" + MedNam + "-" + Dosee + " )?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (dr == DialogResult.Yes)
                     {
-                        UpMedicine mediup = new UpMedicine(EditSrNo);
+                        UpMedicine mediup = new UpMedicine(EditSrNo, this);
                         mediup.MdiParent = this.MdiParent;
                         mediup.Show();
                         this.Hide();

@@ -1360,7 +1360,7 @@ namespace IPDAppOnline
                 string text = this.dataGridView1.Rows[this.dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
                 if (System.Windows.Forms.DialogResult.Yes == MessageBox.Show("Are you sure want to EDIT this record ?", "EDIT ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
-                    UpMedicine upMedicine = new UpMedicine(text);
+                    UpMedicine upMedicine = new UpMedicine(text, this);
                     upMedicine.MdiParent = this.MdiParent;
                     upMedicine.Show();
                     this.Hide();
@@ -1382,7 +1382,7 @@ namespace IPDAppOnline
                 string text = this.dataGridView1.Rows[this.dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
                 if (System.Windows.Forms.DialogResult.Yes == MessageBox.Show("Are you sure want to EDIT this record?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
-                    UpMedicine upMedicine = new UpMedicine(text);
+                    UpMedicine upMedicine = new UpMedicine(text, this);
                     upMedicine.MdiParent = this.MdiParent;
                     upMedicine.Show();
                     this.Hide();

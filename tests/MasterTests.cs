@@ -133,6 +133,9 @@ namespace IPDAppOnline.Tests
             Get<TextBox>(edit, "txtDose").Text = "7";
             Call(edit, "btnSubmit_Click");
             Assert.Equal("7", service.GetMedicineDataSrNo(srNo).Tables["Medicine"].Rows[0]["Dose"]);
+            Assert.Equal("7", Local("SELECT Dose FROM Medicine WHERE SrNo = @p0", srNo).Rows[0][0]);
+            Assert.True(form.Visible);
+            Assert.Equal("7", grid.Rows.Cast<DataGridViewRow>().First(row => Convert.ToString(row.Cells[0].Value) == srNo).Cells[3].Value);
 
             TreatmentOnIndoor back = (TreatmentOnIndoor)Opened(form, "btnExit_Click");
             Assert.Equal("IPD/2", Get<Label>(back, "lblIPDNo").Text);
@@ -162,6 +165,22 @@ namespace IPDAppOnline.Tests
             DataRow stored = service.GetIPDMedTreatDataSrNo(srNo).Tables["IPDDiagnose"].Rows[0];
             Assert.Equal("Nurse " + unique, stored["GivenBy"]);
             Assert.Equal("TAB", Local("SELECT medtyp FROM Diagnose WHERE SrNo = @p0", srNo).Rows[0][0]);
+
+            // Editing the row changes it in the service and the local table, not a master medicine.
+            string master = service.GetMedicineDataSrNo(srNo).GetXml();
+            DataGridView grid = Get<DataGridView>(form, "dataGridView1");
+            grid.ClearSelection();
+            grid.Rows.Cast<DataGridViewRow>().First(row => Convert.ToString(row.Cells[0].Value) == srNo).Selected = true;
+            UpMedicine edit = (UpMedicine)Opened(form, "dataGridView1_KeyDown", new KeyEventArgs(Keys.Insert));
+            Assert.Equal("Paracetamol", Get<TextBox>(edit, "txtMedName").Text);
+            Get<TextBox>(edit, "txtDose").Text = "650 mg";
+            Call(edit, "btnSubmit_Click");
+            Assert.Equal("650 mg", service.GetIPDMedTreatDataSrNo(srNo).Tables["IPDDiagnose"].Rows[0]["Dose1"]);
+            Assert.Equal("Nurse " + unique, service.GetIPDMedTreatDataSrNo(srNo).Tables["IPDDiagnose"].Rows[0]["GivenBy"]);
+            Assert.Equal("650 mg", Local("SELECT Dose1 FROM Diagnose WHERE SrNo = @p0", srNo).Rows[0][0]);
+            Assert.Equal(master, service.GetMedicineDataSrNo(srNo).GetXml());
+            Assert.True(form.Visible);
+            Assert.Contains("650 mg", Column(grid, 4));
 
             PressOnRow(form, "dataGridView1", 0, srNo, Keys.Delete);
             Assert.Empty(service.GetIPDMedTreatDataSrNo(srNo).Tables["IPDDiagnose"].Rows);

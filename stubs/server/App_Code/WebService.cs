@@ -123,6 +123,13 @@ public class WebService : System.Web.Services.WebService
     }
 
     [WebMethod]
+    public void UpIPDMedTreat(string Dose1, string Days1, string totqty1, string medadvice, string dosety, string route, string ExDate, string SearchDate, string MonthSearch, string SrNo, string StartTime, string EndTime, string GivenBy)
+    {
+        Execute("UPDATE IPDDiagnose SET Dose1=@p0, Days1=@p1, totqty1=@p2, medadvice=@p3, dosety=@p4, route=@p5, ExDate=@p6, SearchDate=@p7, MonthSearch=@p8, StartTime=@p10, EndTime=@p11, GivenBy=@p12 WHERE SrNo=@p9",
+            Dose1, Days1, totqty1, medadvice, dosety, route, ExDate, SearchDate, MonthSearch, SrNo, StartTime, EndTime, GivenBy);
+    }
+
+    [WebMethod]
     public void DeleteIPDMedTreat(string SrNo) { Execute("DELETE FROM IPDDiagnose WHERE SrNo = @p0", SrNo); }
 
     [WebMethod]

@@ -26,12 +26,13 @@ namespace IPDAppOnline.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells[cell].Value)).ToArray();
         }
 
-        private static void PressOnRow(Form form, string grid, int cell, string value, Keys key)
+        // Presses a key on the grid's row whose cell holds value; returns the form that opened, if any.
+        private static Form PressOnRow(Form form, string grid, int cell, string value, Keys key)
         {
             DataGridView view = Get<DataGridView>(form, grid);
             view.ClearSelection();
             view.Rows.Cast<DataGridViewRow>().First(row => Convert.ToString(row.Cells[cell].Value) == value).Selected = true;
-            Call(form, grid + "_KeyDown", new KeyEventArgs(key));
+            return Opened(form, grid + "_KeyDown", new KeyEventArgs(key));
         }
 
         private static T Shown<T>(T form) where T : Form
@@ -168,10 +169,7 @@ namespace IPDAppOnline.Tests
 
             // Editing the row changes it in the service and the local table, not a master medicine.
             string master = service.GetMedicineDataSrNo(srNo).GetXml();
-            DataGridView grid = Get<DataGridView>(form, "dataGridView1");
-            grid.ClearSelection();
-            grid.Rows.Cast<DataGridViewRow>().First(row => Convert.ToString(row.Cells[0].Value) == srNo).Selected = true;
-            UpMedicine edit = (UpMedicine)Opened(form, "dataGridView1_KeyDown", new KeyEventArgs(Keys.Insert));
+            UpMedicine edit = (UpMedicine)PressOnRow(form, "dataGridView1", 0, srNo, Keys.Insert);
             Assert.Equal("Paracetamol", Get<TextBox>(edit, "txtMedName").Text);
             Get<TextBox>(edit, "txtDose").Text = "650 mg";
             Call(edit, "btnSubmit_Click");
@@ -180,7 +178,7 @@ namespace IPDAppOnline.Tests
             Assert.Equal("650 mg", Local("SELECT Dose1 FROM Diagnose WHERE SrNo = @p0", srNo).Rows[0][0]);
             Assert.Equal(master, service.GetMedicineDataSrNo(srNo).GetXml());
             Assert.True(form.Visible);
-            Assert.Contains("650 mg", Column(grid, 4));
+            Assert.Contains("650 mg", Column(Get<DataGridView>(form, "dataGridView1"), 4));
 
             PressOnRow(form, "dataGridView1", 0, srNo, Keys.Delete);
             Assert.Empty(service.GetIPDMedTreatDataSrNo(srNo).Tables["IPDDiagnose"].Rows);

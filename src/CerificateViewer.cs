@@ -374,11 +374,21 @@ namespace IPDAppOnline
 
         }
         /// <summary>
-        /// Releases designer-created components only on an explicit dispose, then lets the base
-        /// Form release the viewer and the window.
+        /// Releases the loaded report and designer-created components only on an explicit
+        /// dispose, then lets the base Form release the viewer and the window.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && crystalReportViewer1 != null)
+            {
+                ReportDocument loadedReport = crystalReportViewer1.ReportSource as ReportDocument;
+                if (loadedReport != null)
+                {
+                    crystalReportViewer1.ReportSource = null;
+                    loadedReport.Close();
+                    loadedReport.Dispose();
+                }
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

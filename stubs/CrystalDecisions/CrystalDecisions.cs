@@ -72,6 +72,11 @@ namespace CrystalDecisions.CrystalReports.Engine
         public Database Database { get; } = new Database();
         public DataDefinition DataDefinition { get; } = new DataDefinition();
         public ReportDefinition ReportDefinition { get; } = new ReportDefinition();
+
+        // The engine's report job is closed here; this stand-in holds none.
+        public void Close()
+        {
+        }
     }
 
     public class ReportClass : ReportDocument

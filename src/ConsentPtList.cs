@@ -127,7 +127,7 @@ namespace IPDAppOnline
                 OleDbDataAdapter adpt = new OleDbDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 adpt.Fill(ds, "ExtraNotes");
-                txtExtraNote.Text = ds.Tables["ExtraNotes"].Rows[0][0].ToString();
+                txtExtraNote.Text = ds.Tables["ExtraNotes"].Rows.Count > 0 ? ds.Tables["ExtraNotes"].Rows[0][0].ToString() : "";
             }
             else
             {

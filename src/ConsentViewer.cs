@@ -164,18 +164,20 @@ namespace IPDAppOnline
         /// </summary>
         public void UpdatedData(string IPDNO, string Description)
         {
-            OleDbConnection con = new OleDbConnection(GlobalClass.conn);
-            con.Open();
+            using (OleDbConnection con = new OleDbConnection(GlobalClass.conn))
+            {
+                con.Open();
 
-            OleDbCommand cmd = new OleDbCommand("Update PatientDetails SET ConsentDesc=? Where IPDNo=? ", con);
-            // OleDb parameters bind by position, not by name, so the order of these Add calls must
-            // match the order of the ? marks.
-            cmd.Parameters.AddWithValue("?", (object)Description ?? "");
-            cmd.Parameters.AddWithValue("?", (object)IPDNO ?? "");
-            OleDbDataAdapter da = new OleDbDataAdapter(cmd);
-            DataSet ds = new DataSet();
-            // Fill executes the UPDATE, and the DataSet stays empty because no rows come back.
-            da.Fill(ds, "PatientDetails");
+                OleDbCommand cmd = new OleDbCommand("Update PatientDetails SET ConsentDesc=? Where IPDNo=? ", con);
+                // OleDb parameters bind by position, not by name, so the order of these Add calls must
+                // match the order of the ? marks.
+                cmd.Parameters.AddWithValue("?", (object)Description ?? "");
+                cmd.Parameters.AddWithValue("?", (object)IPDNO ?? "");
+                OleDbDataAdapter da = new OleDbDataAdapter(cmd);
+                DataSet ds = new DataSet();
+                // Fill executes the UPDATE, and the DataSet stays empty because no rows come back.
+                da.Fill(ds, "PatientDetails");
+            }
         }
 
         /// <summary>

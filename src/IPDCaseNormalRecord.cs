@@ -1112,15 +1112,15 @@ namespace IPDAppOnline
 			}
 		}
 		/// <summary>
-		/// Writes one Monitoring row with every field bound as text; the argument order differs
+		/// Writes one Monitoring row with every field but SrNo bound as text; the argument order differs
 		/// from the column order, so only the Add sequence below decides where each value lands.
 		/// </summary>
-		public void InsertMonitoring(string IPDNo,string exdate,string extime,string prhr,string SPo2,string RR,string Temp,string BP,string UrineOp,string Searchdate,string MonthSearch,string DoctorNote,string Input,string drname,string ptname)
+		public void InsertMonitoring(string IPDNo,string exdate,string extime,string prhr,string SPo2,string RR,string Temp,string BP,string UrineOp,string Searchdate,string MonthSearch,string DoctorNote,string Input,string drname,string ptname,string SrNo)
 		{
 			OleDbConnection cnn=new OleDbConnection(GlobalClass.conn);
 			// IPDNo sits ninth in this column list, and MonthSearch comes before searchdate. The
 			// Add calls follow this order.
-			OleDbCommand cmd=new OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName)",cnn);
+			OleDbCommand cmd=new OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName],[SrNo]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName,@SrNo)",cnn);
 			cmd.CommandType=CommandType.Text;
 			cmd.Parameters.Add(new System.Data.OleDb.OleDbParameter("@ExDate",System.Data.OleDb.OleDbType.VarChar));
 			cmd.Parameters["@ExDate"].Value=exdate;
@@ -1152,6 +1152,8 @@ namespace IPDAppOnline
 			cmd.Parameters["@drname"].Value=drname;
 			cmd.Parameters.Add(new System.Data.OleDb.OleDbParameter("@PtName",System.Data.OleDb.OleDbType.VarChar));
 			cmd.Parameters["@PtName"].Value=ptname;
+			cmd.Parameters.Add(new System.Data.OleDb.OleDbParameter("@SrNo",System.Data.OleDb.OleDbType.Decimal));
+			cmd.Parameters["@SrNo"].Value=SrNo;
 			cnn.Open();
 			cmd.ExecuteNonQuery();
 			cnn.Close();
@@ -1202,7 +1204,7 @@ namespace IPDAppOnline
 							string DoctorName = ds2.Tables["Monitoring"].Rows[0]["drname"].ToString();
 							// The patient name stored with each entry comes from the label, not
 							// from the online row.
-							InsertMonitoring(IPDNo, exdate, extime, prhr, SPo2, RR, Temp, BP, UrineOp, SearchDate, MonthSearch, DoctorNote, Input, DoctorName, lblPatientName.Text);
+							InsertMonitoring(IPDNo, exdate, extime, prhr, SPo2, RR, Temp, BP, UrineOp, SearchDate, MonthSearch, DoctorNote, Input, DoctorName, lblPatientName.Text, SrNo);
 
 						}
 					}
@@ -1258,12 +1260,12 @@ namespace IPDAppOnline
 			cmd.Parameters.Add(new System.Data.OleDb.OleDbParameter("@ExDate",System.Data.OleDb.OleDbType.VarChar));
 			cmd.Parameters["@ExDate"].Value= ExDate;
 			// SearchDate, MonthSearch and SrNo are bound as Decimal, so the values read from the
-			// service must be numeric text. Unlike totqty1, they get no default for an empty
-			// string.
+			// service must be numeric text. An empty SearchDate or MonthSearch is stored as null;
+			// SrNo gets no such default.
 			cmd.Parameters.Add(new System.Data.OleDb.OleDbParameter("@SearchDate",System.Data.OleDb.OleDbType.Decimal));
-			cmd.Parameters["@SearchDate"].Value=SearchDate;
+			cmd.Parameters["@SearchDate"].Value=SearchDate=="" ? (object)DBNull.Value : SearchDate;
 			cmd.Parameters.Add(new System.Data.OleDb.OleDbParameter("@MonthSearch",System.Data.OleDb.OleDbType.Decimal));
-			cmd.Parameters["@MonthSearch"].Value=MonthSearch;
+			cmd.Parameters["@MonthSearch"].Value=MonthSearch=="" ? (object)DBNull.Value : MonthSearch;
 			cmd.Parameters.Add(new System.Data.OleDb.OleDbParameter("@SrNo",System.Data.OleDb.OleDbType.Decimal));
 			cmd.Parameters["@SrNo"].Value=SrNo;
 			cmd.Parameters.Add(new System.Data.OleDb.OleDbParameter("@StartTime",System.Data.OleDb.OleDbType.VarChar));

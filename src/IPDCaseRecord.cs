@@ -266,6 +266,7 @@ namespace IPDAppOnline
 
             var dsDetailsDet = new DataSet();
             adp_det.Fill(dsDetailsDet, "PatientDetails");
+            con.Close();
 
             // A count of zero means there is no local row for this IPD number. The count is never
             // negative, so "<= 0" is the same test.

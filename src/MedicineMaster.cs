@@ -638,11 +638,13 @@ namespace IPDAppOnline
                 int rowCount = dataGridView1.Rows.GetRowCount(DataGridViewElementStates.Selected);
                 if (rowCount > 0)
                 {
+                    DataGridViewRow[] selRows = new DataGridViewRow[rowCount];
+                    dataGridView1.SelectedRows.CopyTo(selRows, 0);
                     for (int i = 0; i < rowCount; i++)
                     {
-                        // This always reads SelectedRows[0]. After each RemoveAt, the next
-                        // selected row becomes index 0, so each pass handles a different row.
-                        string DelSrNo = (dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value).ToString();
+                        // The selected rows are taken once up front, so each pass handles a
+                        // different row whether or not the previous one was removed.
+                        string DelSrNo = (selRows[i].Cells[0].Value).ToString();
                         DialogResult dr = DialogResult.None;
                         dr = MessageBox.Show("Are you sure want to delete this record ?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (dr == DialogResult.Yes)
@@ -658,9 +660,10 @@ namespace IPDAppOnline
                             com.Parameters["@Ser"].Value = DelSrNo;
                             com.Connection = con;
                             com.ExecuteNonQuery();
+                            con.Close();
                             // The row leaves the grid only when the user confirms. A "No" keeps it
                             // and the record.
-                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
+                            dataGridView1.Rows.Remove(selRows[i]);
                         }
                     }
                 }

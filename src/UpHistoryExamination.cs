@@ -305,12 +305,12 @@ namespace IPDAppOnline
             {
                 try
                 {
-                    // The picker is switched to a slash day-first format so its Text can go
-                    // through Convert.ToDateTime under the current culture. If parsing fails, the
-                    // catch block repeats the whole calculation with month-first text.
+                    // The picker is switched to a slash day-first format, and the LMP date is
+                    // read from the picker's Value. If parsing fails, the catch block repeats the
+                    // whole calculation with month-first text.
                     this.dtpLMP.Format = DateTimePickerFormat.Custom;
                     this.dtpLMP.CustomFormat = "dd/MM/yyyy";
-                    DateTime date = Convert.ToDateTime(dtpLMP.Text);
+                    DateTime date = dtpLMP.Value.Date;
                     DateTime date1 = Convert.ToDateTime((date.AddMonths(9)).ToString("dd/MM/yyyy"));
                     // EDD is LMP plus 280 days, which is 40 weeks. In this branch it is written
                     // day-first with dashes, matching the display format of the pickers.
@@ -318,9 +318,9 @@ namespace IPDAppOnline
                     this.dtpDOA.Format = DateTimePickerFormat.Custom;
                     this.dtpDOA.CustomFormat = "dd/MM/yyyy";
                     // Counts the days from LMP to the examination date in dtpDOA. The examination
-                    // picker is given the same format first so both texts parse the same way. The
-                    // result is negative when LMP is later than the examination date.
-                    String preDate = Convert.ToDateTime(dtpDOA.Text).Subtract(date).TotalDays.ToString();
+                    // picker is given the same format first, and its date is read from its Value.
+                    // The result is negative when LMP is later than the examination date.
+                    String preDate = dtpDOA.Value.Date.Subtract(date).TotalDays.ToString();
                     // Keeps only the part before the first '.', dropping any fractional day from
                     // TotalDays. A whole-day count has no '.', so the full string is kept.
                     string[] arr = preDate.Split('.');

@@ -850,10 +850,10 @@ namespace IPDAppOnline
 
         public void InsertMonitoring(String IPDNo, String exdate, String extime
             , String prhr, String SPo2, String RR, String Temp, String BP, String UrineOp, String Searchdate, String MonthSearch, String DoctorNote,
-            String Input,String drname,String ptname)
+            String Input,String drname,String ptname,String SrNo)
         {
             System.Data.OleDb.OleDbConnection cn = new System.Data.OleDb.OleDbConnection(GlobalClass.conn);
-            System.Data.OleDb.OleDbCommand com = new System.Data.OleDb.OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName)", cn);
+            System.Data.OleDb.OleDbCommand com = new System.Data.OleDb.OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName],[SrNo]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName,@SrNo)", cn);
 
             com.CommandType = System.Data.CommandType.Text;
             com.Parameters.Add(new System.Data.OleDb.OleDbParameter("@ExDate", System.Data.OleDb.OleDbType.VarChar));
@@ -886,6 +886,8 @@ namespace IPDAppOnline
             com.Parameters["@drname"].Value = drname;
             com.Parameters.Add(new System.Data.OleDb.OleDbParameter("@PtName", System.Data.OleDb.OleDbType.VarChar));
             com.Parameters["@PtName"].Value = ptname;
+            com.Parameters.Add(new System.Data.OleDb.OleDbParameter("@SrNo", System.Data.OleDb.OleDbType.Decimal));
+            com.Parameters["@SrNo"].Value = SrNo;
             cn.Open();
             com.ExecuteNonQuery();
             cn.Close();
@@ -933,10 +935,9 @@ namespace IPDAppOnline
                         String Inpu = "" + newBabyDs1.Tables["Monitoring"].Rows[0]["Inpu"].ToString();
                         String drname = "" + newBabyDs1.Tables["Monitoring"].Rows[0]["drname"].ToString();
 
-                        // InsertMonitoring takes no SrNo, so the local row does not carry the
-                        // online SrNo. The SrNo check above can only match if the local table
-                        // assigns the same value.
-                        InsertMonitoring(IPDNo, ExDate, ExTime, PRHR, SPO2, RR, Temp, BP, UrinOp, SearchDate, MonthSearch, remark, Inpu, drname,lblPatientName.Text);
+                        // The online SrNo is stored with the row, so the SrNo check above finds it
+                        // on the next opening.
+                        InsertMonitoring(IPDNo, ExDate, ExTime, PRHR, SPO2, RR, Temp, BP, UrinOp, SearchDate, MonthSearch, remark, Inpu, drname,lblPatientName.Text, SrNo);
 
                     }
                     else

@@ -1031,13 +1031,13 @@ namespace IPDAppOnline
         /// Writes one Monitoring row. The DoctorNote argument goes into the remark column and Input
         /// into Inpu. The parameter order follows the column list, not the argument order.
         /// </summary>
-        public void InsertMonitoring(string IPDNo, string exdate, string extime, string prhr, string SPo2, string RR, string Temp, string BP, string UrineOp, string Searchdate, string MonthSearch, string DoctorNote, string Input, string drname, string ptname)
+        public void InsertMonitoring(string IPDNo, string exdate, string extime, string prhr, string SPo2, string RR, string Temp, string BP, string UrineOp, string Searchdate, string MonthSearch, string DoctorNote, string Input, string drname, string ptname, string SrNo)
         {
             var con = new OleDbConnection(GlobalClass.conn);
 
 
 
-            var insertCommand = new OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName)", con);
+            var insertCommand = new OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName],[SrNo]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName,@SrNo)", con);
             insertCommand.CommandType = CommandType.Text;
 
             insertCommand.Parameters.Add(new OleDbParameter("@ExDate", OleDbType.VarChar));
@@ -1084,6 +1084,9 @@ namespace IPDAppOnline
 
             insertCommand.Parameters.Add(new OleDbParameter("@PtName", OleDbType.VarChar));
             insertCommand.Parameters["@PtName"].Value = ptname;
+
+            insertCommand.Parameters.Add(new OleDbParameter("@SrNo", OleDbType.Decimal));
+            insertCommand.Parameters["@SrNo"].Value = SrNo;
 
             con.Open();
             insertCommand.ExecuteNonQuery();
@@ -1133,7 +1136,7 @@ namespace IPDAppOnline
                             string drname = dsOpdPatient1.Tables["Monitoring"].Rows[0]["drname"].ToString();
                             // The patient name for each monitoring row comes from
                             // lblPatientName.Text, not from the service.
-                            InsertMonitoring(IPDNo, exdate, extime, prhr, SPo2, RR, Temp, BP, UrineOp, SearchDate, MonthSearch, DoctorNote, Input, drname, lblPatientName.Text);
+                            InsertMonitoring(IPDNo, exdate, extime, prhr, SPo2, RR, Temp, BP, UrineOp, SearchDate, MonthSearch, DoctorNote, Input, drname, lblPatientName.Text, SrNo);
                         }
                     }
                 }

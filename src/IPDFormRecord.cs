@@ -655,12 +655,11 @@ namespace IPDAppOnline
         /// number is the ninth value added, followed by MonthSearch and then searchdate. The
         /// parameters must follow this order, not the order of the method arguments.
         /// </summary>
-        public void InsertMonitoring(string IPDNo, string exdate, string extime, string prhr, string SPo2, string RR, string Temp, string BP, string UrineOp, string Searchdate, string MonthSearch, string DoctorNote, string Input, string drname, string ptname)
+        public void InsertMonitoring(string IPDNo, string exdate, string extime, string prhr, string SPo2, string RR, string Temp, string BP, string UrineOp, string Searchdate, string MonthSearch, string DoctorNote, string Input, string drname, string ptname, string SrNo)
         {
             OleDbConnection conn = new OleDbConnection(GlobalClass.conn);
-            // No SrNo column is written here. NewMonitoring looks up existing local rows by SrNo,
-            // so whether a copied row is found again depends on how the local table fills SrNo.
-            OleDbCommand myCommand10 = new OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName)", conn);
+            // The online SrNo is written too, so NewMonitoring finds the copied row by SrNo again.
+            OleDbCommand myCommand10 = new OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName],[SrNo]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName,@SrNo)", conn);
             myCommand10.CommandType = CommandType.Text;
             myCommand10.Parameters.Add(new OleDbParameter("@ExDate", OleDbType.VarChar));
             myCommand10.Parameters["@ExDate"].Value = exdate;
@@ -692,6 +691,8 @@ namespace IPDAppOnline
             myCommand10.Parameters["@drname"].Value = drname;
             myCommand10.Parameters.Add(new OleDbParameter("@PtName", OleDbType.VarChar));
             myCommand10.Parameters["@PtName"].Value = ptname;
+            myCommand10.Parameters.Add(new OleDbParameter("@SrNo", OleDbType.Decimal));
+            myCommand10.Parameters["@SrNo"].Value = SrNo;
             conn.Open();
             myCommand10.ExecuteNonQuery();
             conn.Close();
@@ -1221,7 +1222,7 @@ namespace IPDAppOnline
                             string drname = newSet.Tables["Monitoring"].Rows[0]["drname"].ToString();
                             // The patient name stored with each entry comes from the screen label,
                             // not from the service row.
-                            this.InsertMonitoring(IPDNo, exdate, extime, prhr, SPo2, RR, Temp, BP, UrineOp, Searchdate, MonthSearch, DoctorNote, Input, drname, this.lblPatientName.Text);
+                            this.InsertMonitoring(IPDNo, exdate, extime, prhr, SPo2, RR, Temp, BP, UrineOp, Searchdate, MonthSearch, DoctorNote, Input, drname, this.lblPatientName.Text, SrNo);
                         }
                     }
                 }

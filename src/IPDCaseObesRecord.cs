@@ -950,7 +950,8 @@ namespace IPDAppOnline
 
         /// <summary>
         /// Writes one Diagnose (treatment) row. SearchDate, MonthSearch and SrNo are bound as
-        /// Decimal, so those strings must be numeric or the insert throws.
+        /// Decimal, so those strings must be numeric or the insert throws; an empty SearchDate or
+        /// MonthSearch is stored as null.
         /// </summary>
         public void InsertTreatment(String IPDNo, String medtyp, String MedName1, String Dose1, String Days1, String totqty1, String medadvice, String acti,
             String dosety, String route, String narcodrug, String batchno, String ExDate, String SearchDate, String MonthSearch, String SrNo, String StartTime, String EndTime, String GivenBy)
@@ -992,9 +993,9 @@ namespace IPDAppOnline
             com.Parameters.Add(new System.Data.OleDb.OleDbParameter("@ExDate", System.Data.OleDb.OleDbType.VarChar));
             com.Parameters["@ExDate"].Value = ExDate;
             com.Parameters.Add(new System.Data.OleDb.OleDbParameter("@SearchDate", System.Data.OleDb.OleDbType.Decimal));
-            com.Parameters["@SearchDate"].Value = SearchDate;
+            com.Parameters["@SearchDate"].Value = SearchDate == "" ? (object)DBNull.Value : SearchDate;
             com.Parameters.Add(new System.Data.OleDb.OleDbParameter("@MonthSearch", System.Data.OleDb.OleDbType.Decimal));
-            com.Parameters["@MonthSearch"].Value = MonthSearch;
+            com.Parameters["@MonthSearch"].Value = MonthSearch == "" ? (object)DBNull.Value : MonthSearch;
             com.Parameters.Add(new System.Data.OleDb.OleDbParameter("@SrNo", System.Data.OleDb.OleDbType.Decimal));
             com.Parameters["@SrNo"].Value = SrNo;
             com.Parameters.Add(new System.Data.OleDb.OleDbParameter("@StartTime", System.Data.OleDb.OleDbType.VarChar));

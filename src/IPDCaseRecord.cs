@@ -1203,14 +1203,14 @@ namespace IPDAppOnline
             insertCommand.Parameters.Add(new OleDbParameter("@ExDate", OleDbType.VarChar));
             insertCommand.Parameters["@ExDate"].Value = ExDate;
 
-            // SearchDate, MonthSearch and SrNo are bound as Decimal. Unlike totqty1, they get no
-            // empty-string guard, so they must arrive as numeric text or the insert throws during
-            // conversion.
+            // SearchDate, MonthSearch and SrNo are bound as Decimal. An empty SearchDate or
+            // MonthSearch is stored as null; SrNo must arrive as numeric text or the insert throws
+            // during conversion.
             insertCommand.Parameters.Add(new OleDbParameter("@SearchDate", OleDbType.Decimal));
-            insertCommand.Parameters["@SearchDate"].Value = SearchDate;
+            insertCommand.Parameters["@SearchDate"].Value = SearchDate == "" ? (object)DBNull.Value : SearchDate;
 
             insertCommand.Parameters.Add(new OleDbParameter("@MonthSearch", OleDbType.Decimal));
-            insertCommand.Parameters["@MonthSearch"].Value = MonthSearch;
+            insertCommand.Parameters["@MonthSearch"].Value = MonthSearch == "" ? (object)DBNull.Value : MonthSearch;
 
             insertCommand.Parameters.Add(new OleDbParameter("@SrNo", OleDbType.Decimal));
             // The service SrNo is stored so that NewTreatment finds this row by SrNo on the next

@@ -931,8 +931,8 @@ namespace IPDAppOnline
 
         /// <summary>
         /// Adds one treatment line to the Diagnose table. SearchDate, MonthSearch and SrNo are
-        /// bound as Decimal, so they must be numeric text. Unlike the billing insert, no
-        /// empty-string defaulting is done here.
+        /// bound as Decimal, so they must be numeric text; an empty SearchDate or MonthSearch is
+        /// stored as null.
         /// </summary>
         public void InsertTreatment(string IPDNo, string medtyp, string MedName1, string Dose1, string Days1, string totqty1, string medadvice, string acti, string dosety, string route, string narcodrug, string batchno, string ExDate, string SearchDate, string MonthSearch, string SrNo, string StartTime, string EndTime, string GivenBy)
         {
@@ -967,9 +967,9 @@ namespace IPDAppOnline
             myCommand8.Parameters.Add(new OleDbParameter("@ExDate", OleDbType.VarChar));
             myCommand8.Parameters["@ExDate"].Value = ExDate;
             myCommand8.Parameters.Add(new OleDbParameter("@SearchDate", OleDbType.Decimal));
-            myCommand8.Parameters["@SearchDate"].Value = SearchDate;
+            myCommand8.Parameters["@SearchDate"].Value = SearchDate == "" ? (object)DBNull.Value : SearchDate;
             myCommand8.Parameters.Add(new OleDbParameter("@MonthSearch", OleDbType.Decimal));
-            myCommand8.Parameters["@MonthSearch"].Value = MonthSearch;
+            myCommand8.Parameters["@MonthSearch"].Value = MonthSearch == "" ? (object)DBNull.Value : MonthSearch;
             // The service's SrNo is written into the local row. This is what lets NewTreatment
             // find the row on a later run and skip it.
             myCommand8.Parameters.Add(new OleDbParameter("@SrNo", OleDbType.Decimal));

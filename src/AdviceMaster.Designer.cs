@@ -170,10 +170,11 @@ namespace IPDAppOnline
 
                 if (No > 0)
                 {
-
+                    DataGridViewRow[] selRows = new DataGridViewRow[No];
+                    dataGridView1.SelectedRows.CopyTo(selRows, 0);
                     for (int i = 0; i < No; i++)
                     {
-                        String id = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        String id = selRows[i].Cells[0].Value.ToString();
                         DialogResult Res = DialogResult.None;
 
 
@@ -181,7 +182,7 @@ namespace IPDAppOnline
                         if (Res == DialogResult.Yes)
                         {
                             newuse.DeleteIPDAdvice(id);
-                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
+                            dataGridView1.Rows.Remove(selRows[i]);
 
                         }
 

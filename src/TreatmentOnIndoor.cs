@@ -1327,11 +1327,13 @@ namespace IPDAppOnline
                 int count = this.dataGridView1.Rows.GetRowCount(DataGridViewElementStates.Selected);
                 if (count > 0)
                 {
+                    DataGridViewRow[] selRows = new DataGridViewRow[count];
+                    this.dataGridView1.SelectedRows.CopyTo(selRows, 0);
                     for (int index = 0; index < count; ++index)
                     {
-                        // SelectedRows[0] is read again on each pass because RemoveAt changes
-                        // which rows are selected.
-                        string text = this.dataGridView1.Rows[this.dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        // The selected rows are taken once up front, so each pass handles a
+                        // different row whether or not the previous one was removed.
+                        string text = selRows[index].Cells[0].Value.ToString();
                         if (System.Windows.Forms.DialogResult.Yes == MessageBox.Show("Are you sure want to delete this record?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                         {
                             this.newuse.DeleteIPDMedTreat(text);
@@ -1345,7 +1347,8 @@ namespace IPDAppOnline
                             oleDbCommand.Parameters["@Ser"].Value = (object)text;
                             oleDbCommand.Connection = oleDbConnection;
                             oleDbCommand.ExecuteNonQuery();
-                            this.dataGridView1.Rows.RemoveAt(this.dataGridView1.SelectedRows[0].Index);
+                            oleDbConnection.Close();
+                            this.dataGridView1.Rows.Remove(selRows[index]);
                         }
                     }
                 }
@@ -1419,9 +1422,11 @@ namespace IPDAppOnline
                 int count = this.dataGridView2.Rows.GetRowCount(DataGridViewElementStates.Selected);
                 if (count > 0)
                 {
+                    DataGridViewRow[] selRows = new DataGridViewRow[count];
+                    this.dataGridView2.SelectedRows.CopyTo(selRows, 0);
                     for (int index = 0; index < count; ++index)
                     {
-                        string text = this.dataGridView2.Rows[this.dataGridView2.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        string text = selRows[index].Cells[0].Value.ToString();
                         if (System.Windows.Forms.DialogResult.Yes == MessageBox.Show("Are you sure want to delete this record?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                         {
                             this.newuse.DeleteMonitoringSingle(text);
@@ -1435,7 +1440,8 @@ namespace IPDAppOnline
                             oleDbCommand.Parameters["@Ser"].Value = (object)text;
                             oleDbCommand.Connection = oleDbConnection;
                             oleDbCommand.ExecuteNonQuery();
-                            this.dataGridView2.Rows.RemoveAt(this.dataGridView2.SelectedRows[0].Index);
+                            oleDbConnection.Close();
+                            this.dataGridView2.Rows.Remove(selRows[index]);
                         }
                     }
                 }

@@ -6,6 +6,16 @@ namespace IPDAppOnline
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && crystalReportViewer1 != null)
+            {
+                CrystalDecisions.CrystalReports.Engine.ReportDocument loadedReport = crystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                if (loadedReport != null)
+                {
+                    crystalReportViewer1.ReportSource = null;
+                    loadedReport.Close();
+                    loadedReport.Dispose();
+                }
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -21,6 +21,8 @@ namespace IPDAppOnline.Tests
             }
             int treatments = new app::IPDAppOnline.abc.WebService().GetIPDMedTreatDataIPD(ipdno).Tables["IPDDiagnose"].Rows.Count;
             Assert.Equal(treatments, Local("SELECT * FROM Diagnose WHERE IPDNo = @p0", ipdno).Rows.Count);
+            int monitorings = new app::IPDAppOnline.abc.WebService().GetMonitoringDetailsIPDNo(ipdno).Tables["Monitoring"].Rows.Count;
+            Assert.Equal(monitorings, Local("SELECT * FROM Monitoring WHERE IPDNo = @p0", ipdno).Rows.Count);
             Assert.Equal(bills, Local("SELECT * FROM NewBill WHERE IPDNo = @p0", ipdno).Rows.Count);
         }
 
@@ -87,8 +89,28 @@ namespace IPDAppOnline.Tests
         {
             new IPDCaseRecord("IPD/1", "Sunita Patil");
             new IPDCaseObesRecord("IPD/1", "Sunita Patil");
+            new IPDCaseNormalRecord("IPD/1", "Sunita Patil");
+            new IPDFormRecord("IPD/1", "Sunita Patil");
 
             AssertCopied("IPD/1", "Sunita Patil", 2);
+        }
+
+        [Fact]
+        public void TreatmentWithoutSearchDatesIsCopied()
+        {
+            var service = new app::IPDAppOnline.abc.WebService();
+            string srNo = (System.Convert.ToInt64(service.GetIPDMedTreatSrNo().Tables["IPDDiagnose"].Rows[0][0]) + 1).ToString();
+            service.InsertIPDMedTreat("IPD/2", "TAB", "Iron", "1", "30", "30", "After food", "SURG", "", "Oral", "NO", "", "03-12-2026", "", "", srNo, "09:00", "", "Sr. Nurse");
+            try
+            {
+                new IPDCaseNormalRecord("IPD/2", "Meena Joshi");
+            }
+            finally
+            {
+                service.DeleteIPDMedTreat(srNo);
+            }
+
+            Assert.Equal(System.DBNull.Value, Local("SELECT SearchDate FROM Diagnose WHERE SrNo = @p0", srNo).Rows[0][0]);
         }
 
         [Fact]

@@ -267,18 +267,21 @@ namespace IPDAppOnline.Tests
         [Fact]
         public void LmpDateGivesTheExpectedDeliveryDateAndWeeks()
         {
-            // The screen reads its pickers' day-first text in the hospital's culture.
+            // The dates are the same in the hospital's day-first culture and in a month-first one.
             CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
             try
             {
-                UpHistoryExamination form = Shown(new UpHistoryExamination("IPD/2", "Meena Joshi", "SURG"));
-                Get<DateTimePicker>(form, "dtpDOA").Value = new DateTime(2026, 12, 1);
-                Get<DateTimePicker>(form, "dtpLMP").Value = new DateTime(2026, 3, 1);
+                foreach (string name in new[] { "en-IN", "en-US" })
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
+                    UpHistoryExamination form = Shown(new UpHistoryExamination("IPD/2", "Meena Joshi", "SURG"));
+                    Get<DateTimePicker>(form, "dtpDOA").Value = new DateTime(2026, 12, 1);
+                    Get<DateTimePicker>(form, "dtpLMP").Value = new DateTime(2026, 3, 1);
 
-                Assert.Equal("06-12-2026", Get<TextBox>(form, "txtEDD").Text);
-                Assert.Equal("39", Get<TextBox>(form, "txtWk").Text);
-                Assert.Equal("01-03-2026", Get<Label>(form, "lbllmpDate").Text);
+                    Assert.Equal("06-12-2026", Get<TextBox>(form, "txtEDD").Text);
+                    Assert.Equal("39", Get<TextBox>(form, "txtWk").Text);
+                    Assert.Equal("01-03-2026", Get<Label>(form, "lbllmpDate").Text);
+                }
             }
             finally
             {

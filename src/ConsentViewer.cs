@@ -171,8 +171,8 @@ namespace IPDAppOnline
                 OleDbCommand cmd = new OleDbCommand("Update PatientDetails SET ConsentDesc=? Where IPDNo=? ", con);
                 // OleDb parameters bind by position, not by name, so the order of these Add calls must
                 // match the order of the ? marks.
-                cmd.Parameters.AddWithValue("?", (object)Description ?? "");
-                cmd.Parameters.AddWithValue("?", (object)IPDNO ?? "");
+                cmd.Parameters.AddWithValue("?", Description ?? "");
+                cmd.Parameters.AddWithValue("?", IPDNO ?? "");
                 OleDbDataAdapter da = new OleDbDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 // Fill executes the UPDATE, and the DataSet stays empty because no rows come back.

@@ -271,22 +271,22 @@ namespace IPDAppOnline
             this.ddlTime.FormattingEnabled = true;
             this.ddlTime.Items.AddRange(new object[16]
             {
-        (object) "6AM-8AM",
-        (object) "8AM-9PM",
-        (object) "9AM-10AM",
-        (object) "10AM-11AM",
-        (object) "11AM-12PM",
-        (object) "12PM-1PM",
-        (object) "1PM-2PM",
-        (object) "2PM-3PM",
-        (object) "3PM-4PM",
-        (object) "4PM-5PM",
-        (object) "5PM-6PM",
-        (object) "6PM-7PM",
-        (object) "7PM-8PM",
-        (object) "8PM-9PM",
-        (object) "10PM-11PM",
-        (object) "11PM-12AM"
+        "6AM-8AM",
+        "8AM-9PM",
+        "9AM-10AM",
+        "10AM-11AM",
+        "11AM-12PM",
+        "12PM-1PM",
+        "1PM-2PM",
+        "2PM-3PM",
+        "3PM-4PM",
+        "4PM-5PM",
+        "5PM-6PM",
+        "6PM-7PM",
+        "7PM-8PM",
+        "8PM-9PM",
+        "10PM-11PM",
+        "11PM-12AM"
             });
             this.ddlTime.Location = new Point(23, 73);
             this.ddlTime.Name = "ddlTime";
@@ -480,7 +480,7 @@ namespace IPDAppOnline
             this.label3.Text = "Route";
             this.btnComplaintView.FlatStyle = FlatStyle.Flat;
             this.btnComplaintView.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            this.btnComplaintView.ForeColor = Color.FromArgb((int)byte.MaxValue, 128, 0);
+            this.btnComplaintView.ForeColor = Color.FromArgb(255, 128, 0);
             this.btnComplaintView.Location = new Point(866, 440);
             this.btnComplaintView.Name = "btnComplaintView";
             this.btnComplaintView.Size = new Size(110, 25);
@@ -501,7 +501,7 @@ namespace IPDAppOnline
             this.lblIPDNo.Text = "Data";
             this.btnSubmit.FlatStyle = FlatStyle.Flat;
             this.btnSubmit.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            this.btnSubmit.ForeColor = Color.FromArgb((int)byte.MaxValue, 128, 0);
+            this.btnSubmit.ForeColor = Color.FromArgb(255, 128, 0);
             this.btnSubmit.Location = new Point(866, 396);
             this.btnSubmit.Name = "btnSubmit";
             this.btnSubmit.Size = new Size(110, 24);
@@ -511,7 +511,7 @@ namespace IPDAppOnline
             this.btnSubmit.Click += new EventHandler(this.btnSubmit_Click);
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView1.Columns.AddRange((DataGridViewColumn)this.ID, (DataGridViewColumn)this.Column6, (DataGridViewColumn)this.Column1, (DataGridViewColumn)this.Column7, (DataGridViewColumn)this.Column3, (DataGridViewColumn)this.Column2, (DataGridViewColumn)this.Column4, (DataGridViewColumn)this.Column5);
+            this.dataGridView1.Columns.AddRange(this.ID, this.Column6, this.Column1, this.Column7, this.Column3, this.Column2, this.Column4, this.Column5);
             this.dataGridView1.Location = new Point(26, 375);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.Size = new Size(834, 214);
@@ -554,7 +554,7 @@ namespace IPDAppOnline
             rowHeadersDefaultCellStyle1.WrapMode = DataGridViewTriState.True;
             this.dataGridView2.ColumnHeadersDefaultCellStyle = rowHeadersDefaultCellStyle1;
             this.dataGridView2.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView2.Columns.AddRange((DataGridViewColumn)this.SrNo, (DataGridViewColumn)this.Date, (DataGridViewColumn)this.Time, (DataGridViewColumn)this.HB, (DataGridViewColumn)this.BloodGr, (DataGridViewColumn)this.PCV, (DataGridViewColumn)this.Plateleta, (DataGridViewColumn)this.TLC, (DataGridViewColumn)this.Neutrophils, (DataGridViewColumn)this.dataGridViewTextBoxColumn1, (DataGridViewColumn)this.Column8, (DataGridViewColumn)this.dataGridViewTextBoxColumn2);
+            this.dataGridView2.Columns.AddRange(this.SrNo, this.Date, this.Time, this.HB, this.BloodGr, this.PCV, this.Plateleta, this.TLC, this.Neutrophils, this.dataGridViewTextBoxColumn1, this.Column8, this.dataGridViewTextBoxColumn2);
             this.dataGridView2.Location = new Point(23, 103);
             this.dataGridView2.Name = "dataGridView2";
             columnHeadersDefaultCellStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -600,22 +600,22 @@ namespace IPDAppOnline
             this.ddlEndTime.FormattingEnabled = true;
             this.ddlEndTime.Items.AddRange(new object[16]
             {
-        (object) "6AM-8AM",
-        (object) "8AM-9PM",
-        (object) "9AM-10AM",
-        (object) "10AM-11AM",
-        (object) "11AM-12PM",
-        (object) "12PM-1PM",
-        (object) "1PM-2PM",
-        (object) "2PM-3PM",
-        (object) "3PM-4PM",
-        (object) "4PM-5PM",
-        (object) "5PM-6PM",
-        (object) "6PM-7PM",
-        (object) "7PM-8PM",
-        (object) "8PM-9PM",
-        (object) "10PM-11PM",
-        (object) "11PM-12AM"
+        "6AM-8AM",
+        "8AM-9PM",
+        "9AM-10AM",
+        "10AM-11AM",
+        "11AM-12PM",
+        "12PM-1PM",
+        "1PM-2PM",
+        "2PM-3PM",
+        "3PM-4PM",
+        "4PM-5PM",
+        "5PM-6PM",
+        "6PM-7PM",
+        "7PM-8PM",
+        "8PM-9PM",
+        "10PM-11PM",
+        "11PM-12AM"
             });
             this.ddlEndTime.Location = new Point(493, 341);
             this.ddlEndTime.Name = "ddlEndTime";
@@ -626,22 +626,22 @@ namespace IPDAppOnline
             this.ddlStartTime.FormattingEnabled = true;
             this.ddlStartTime.Items.AddRange(new object[16]
             {
-        (object) "6AM-8AM",
-        (object) "8AM-9PM",
-        (object) "9AM-10AM",
-        (object) "10AM-11AM",
-        (object) "11AM-12PM",
-        (object) "12PM-1PM",
-        (object) "1PM-2PM",
-        (object) "2PM-3PM",
-        (object) "3PM-4PM",
-        (object) "4PM-5PM",
-        (object) "5PM-6PM",
-        (object) "6PM-7PM",
-        (object) "7PM-8PM",
-        (object) "8PM-9PM",
-        (object) "10PM-11PM",
-        (object) "11PM-12AM"
+        "6AM-8AM",
+        "8AM-9PM",
+        "9AM-10AM",
+        "10AM-11AM",
+        "11AM-12PM",
+        "12PM-1PM",
+        "1PM-2PM",
+        "2PM-3PM",
+        "3PM-4PM",
+        "4PM-5PM",
+        "5PM-6PM",
+        "6PM-7PM",
+        "7PM-8PM",
+        "8PM-9PM",
+        "10PM-11PM",
+        "11PM-12AM"
             });
             this.ddlStartTime.Location = new Point(409, 341);
             this.ddlStartTime.Name = "ddlStartTime";
@@ -746,55 +746,55 @@ namespace IPDAppOnline
             this.BackColor = Color.FromArgb(0, 0, 64);
             this.ClientSize = new Size(1053, 618);
             this.ControlBox = false;
-            this.Controls.Add((Control)this.txtDrainOp);
-            this.Controls.Add((Control)this.label13);
-            this.Controls.Add((Control)this.txtInp1);
-            this.Controls.Add((Control)this.label7);
-            this.Controls.Add((Control)this.txtDoctorNote1);
-            this.Controls.Add((Control)this.txtBP1);
-            this.Controls.Add((Control)this.txtUrineOutPut1);
-            this.Controls.Add((Control)this.label14);
-            this.Controls.Add((Control)this.label10);
-            this.Controls.Add((Control)this.lblMonSrNo);
-            this.Controls.Add((Control)this.button2);
-            this.Controls.Add((Control)this.ddlTime);
-            this.Controls.Add((Control)this.label6);
-            this.Controls.Add((Control)this.txtTemp1);
-            this.Controls.Add((Control)this.txtRR1);
-            this.Controls.Add((Control)this.label8);
-            this.Controls.Add((Control)this.label9);
-            this.Controls.Add((Control)this.txtSPO21);
-            this.Controls.Add((Control)this.txtPRHR1);
-            this.Controls.Add((Control)this.label12);
-            this.Controls.Add((Control)this.label11);
-            this.Controls.Add((Control)this.label25);
-            this.Controls.Add((Control)this.label46);
-            this.Controls.Add((Control)this.label60);
-            this.Controls.Add((Control)this.label28);
-            this.Controls.Add((Control)this.lblPtName);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.txtMedName);
-            this.Controls.Add((Control)this.label23);
-            this.Controls.Add((Control)this.btnExit);
-            this.Controls.Add((Control)this.label20);
-            this.Controls.Add((Control)this.txtRoute);
-            this.Controls.Add((Control)this.label3);
-            this.Controls.Add((Control)this.btnComplaintView);
-            this.Controls.Add((Control)this.lblIPDNo);
-            this.Controls.Add((Control)this.btnSubmit);
-            this.Controls.Add((Control)this.dataGridView1);
-            this.Controls.Add((Control)this.lblSrNo);
-            this.Controls.Add((Control)this.dataGridView2);
-            this.Controls.Add((Control)this.button1);
-            this.Controls.Add((Control)this.dtpDOO);
-            this.Controls.Add((Control)this.label43);
-            this.Controls.Add((Control)this.ddlEndTime);
-            this.Controls.Add((Control)this.ddlStartTime);
-            this.Controls.Add((Control)this.txtGivenBy);
-            this.Controls.Add((Control)this.label5);
-            this.Controls.Add((Control)this.label4);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.txtDose);
+            this.Controls.Add(this.txtDrainOp);
+            this.Controls.Add(this.label13);
+            this.Controls.Add(this.txtInp1);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.txtDoctorNote1);
+            this.Controls.Add(this.txtBP1);
+            this.Controls.Add(this.txtUrineOutPut1);
+            this.Controls.Add(this.label14);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.lblMonSrNo);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.ddlTime);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.txtTemp1);
+            this.Controls.Add(this.txtRR1);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.txtSPO21);
+            this.Controls.Add(this.txtPRHR1);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.label25);
+            this.Controls.Add(this.label46);
+            this.Controls.Add(this.label60);
+            this.Controls.Add(this.label28);
+            this.Controls.Add(this.lblPtName);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.txtMedName);
+            this.Controls.Add(this.label23);
+            this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.label20);
+            this.Controls.Add(this.txtRoute);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.btnComplaintView);
+            this.Controls.Add(this.lblIPDNo);
+            this.Controls.Add(this.btnSubmit);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.lblSrNo);
+            this.Controls.Add(this.dataGridView2);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.dtpDOO);
+            this.Controls.Add(this.label43);
+            this.Controls.Add(this.ddlEndTime);
+            this.Controls.Add(this.ddlStartTime);
+            this.Controls.Add(this.txtGivenBy);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.txtDose);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Name = "TreatmentOnIndoor";
             this.StartPosition = FormStartPosition.CenterScreen;
@@ -879,14 +879,14 @@ namespace IPDAppOnline
                 // The cell order must match the column order set in InitializeComponent: ID, Date,
                 // Medicine, Route, Dose, Start, End, Given By. The delete and edit handlers read
                 // the SrNo from cell 0.
-                row.Cells[0].Value = (object)actionIpd.Tables["IPDDiagnose"].Rows[index]["SrNo"].ToString();
-                row.Cells[1].Value = (object)actionIpd.Tables["IPDDiagnose"].Rows[index]["ExDate"].ToString();
-                row.Cells[2].Value = (object)actionIpd.Tables["IPDDiagnose"].Rows[index]["MedName1"].ToString();
-                row.Cells[3].Value = (object)actionIpd.Tables["IPDDiagnose"].Rows[index]["route"].ToString();
-                row.Cells[4].Value = (object)actionIpd.Tables["IPDDiagnose"].Rows[index]["Dose1"].ToString();
-                row.Cells[5].Value = (object)actionIpd.Tables["IPDDiagnose"].Rows[index]["StartTime"].ToString();
-                row.Cells[6].Value = (object)actionIpd.Tables["IPDDiagnose"].Rows[index]["EndTime"].ToString();
-                row.Cells[7].Value = (object)actionIpd.Tables["IPDDiagnose"].Rows[index]["GivenBy"].ToString();
+                row.Cells[0].Value = actionIpd.Tables["IPDDiagnose"].Rows[index]["SrNo"].ToString();
+                row.Cells[1].Value = actionIpd.Tables["IPDDiagnose"].Rows[index]["ExDate"].ToString();
+                row.Cells[2].Value = actionIpd.Tables["IPDDiagnose"].Rows[index]["MedName1"].ToString();
+                row.Cells[3].Value = actionIpd.Tables["IPDDiagnose"].Rows[index]["route"].ToString();
+                row.Cells[4].Value = actionIpd.Tables["IPDDiagnose"].Rows[index]["Dose1"].ToString();
+                row.Cells[5].Value = actionIpd.Tables["IPDDiagnose"].Rows[index]["StartTime"].ToString();
+                row.Cells[6].Value = actionIpd.Tables["IPDDiagnose"].Rows[index]["EndTime"].ToString();
+                row.Cells[7].Value = actionIpd.Tables["IPDDiagnose"].Rows[index]["GivenBy"].ToString();
             }
         }
 
@@ -997,7 +997,6 @@ namespace IPDAppOnline
             {
                 // The single-medicine path takes start time, end time and given-by from the entry
                 // controls, with Days and total quantity fixed at "0".
-                string str = "0";
                 this.newuse.InsertIPDMedTreat(this.lblIPDNo.Text, this.medtype, this.txtMedName.Text, this.txtDose.Text, "0", "0", this.medadvice, this.action1, "", this.txtRoute.Text, this.narcodrug, "", this.dtpDOO.Text, this.searchdate, this.monthsearch, this.lblSrNo.Text, this.ddlStartTime.Text, this.ddlEndTime.Text, this.txtGivenBy.Text);
                 AddMedicineDose addMedicineDose = new AddMedicineDose();
                 addMedicineDose.IPDNo = this.lblIPDNo.Text;
@@ -1009,7 +1008,7 @@ namespace IPDAppOnline
                 addMedicineDose.narcodrug = this.narcodrug;
                 addMedicineDose.acti = this.action1;
                 addMedicineDose.route = this.txtRoute.Text;
-                addMedicineDose.totqty1 = str;
+                addMedicineDose.totqty1 = "0";
                 addMedicineDose.dosety = "";
                 addMedicineDose.ExDate = this.dtpDOO.Text;
                 addMedicineDose.SearchDate = this.searchdate;
@@ -1038,18 +1037,18 @@ namespace IPDAppOnline
             {
                 int index1 = this.dataGridView2.Rows.Add();
                 DataGridViewRow row = this.dataGridView2.Rows[index1];
-                row.Cells[0].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["SrNo"].ToString();
-                row.Cells[1].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["ExDate"].ToString();
-                row.Cells[2].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["ExTime"].ToString();
-                row.Cells[3].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["PRHR"].ToString();
-                row.Cells[4].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["SPO2"].ToString();
-                row.Cells[5].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["RR"].ToString();
-                row.Cells[6].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["Temp"].ToString();
-                row.Cells[7].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["BP"].ToString();
-                row.Cells[8].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["UrinOp"].ToString();
-                row.Cells[9].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["Inpu"].ToString();
-                row.Cells[10].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["DrainOP"].ToString();
-                row.Cells[11].Value = (object)detailsIpdNo.Tables["Monitoring"].Rows[index]["remark"].ToString();
+                row.Cells[0].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["SrNo"].ToString();
+                row.Cells[1].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["ExDate"].ToString();
+                row.Cells[2].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["ExTime"].ToString();
+                row.Cells[3].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["PRHR"].ToString();
+                row.Cells[4].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["SPO2"].ToString();
+                row.Cells[5].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["RR"].ToString();
+                row.Cells[6].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["Temp"].ToString();
+                row.Cells[7].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["BP"].ToString();
+                row.Cells[8].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["UrinOp"].ToString();
+                row.Cells[9].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["Inpu"].ToString();
+                row.Cells[10].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["DrainOP"].ToString();
+                row.Cells[11].Value = detailsIpdNo.Tables["Monitoring"].Rows[index]["remark"].ToString();
             }
         }
 
@@ -1081,42 +1080,42 @@ namespace IPDAppOnline
             OleDbCommand oleDbCommand = new OleDbCommand("INSERT INTO [Monitoring] ([ExDate], [ExTime], [PRHR], [SPO2], [RR], [Temp], [BP], [UrinOp], [IPDNo], [MonthSearch], [searchdate], [remark], [Inpu], [drname],[PtName],[SrNo],[DrainOP]) VALUES (@ExDate, @ExTime, @PRHR, @SPO2, @RR, @Temp, @BP, @UrinOp, @IPDNo, @MonthSearch, @searchdate, @remark, @Inpu, @drname,@PtName,@SrNo,@DrainOP)", oleDbConnection);
             oleDbCommand.CommandType = CommandType.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@ExDate", OleDbType.VarChar));
-            oleDbCommand.Parameters["@ExDate"].Value = (object)this.dtpDOO.Text;
+            oleDbCommand.Parameters["@ExDate"].Value = this.dtpDOO.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@ExTime", OleDbType.VarChar));
-            oleDbCommand.Parameters["@ExTime"].Value = (object)this.ddlTime.Text;
+            oleDbCommand.Parameters["@ExTime"].Value = this.ddlTime.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@PRHR", OleDbType.VarChar));
-            oleDbCommand.Parameters["@PRHR"].Value = (object)this.txtPRHR1.Text;
+            oleDbCommand.Parameters["@PRHR"].Value = this.txtPRHR1.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@SPO2", OleDbType.VarChar));
-            oleDbCommand.Parameters["@SPO2"].Value = (object)this.txtSPO21.Text;
+            oleDbCommand.Parameters["@SPO2"].Value = this.txtSPO21.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@RR", OleDbType.VarChar));
-            oleDbCommand.Parameters["@RR"].Value = (object)this.txtRR1.Text;
+            oleDbCommand.Parameters["@RR"].Value = this.txtRR1.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@Temp", OleDbType.VarChar));
-            oleDbCommand.Parameters["@Temp"].Value = (object)this.txtTemp1.Text;
+            oleDbCommand.Parameters["@Temp"].Value = this.txtTemp1.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@BP", OleDbType.VarChar));
-            oleDbCommand.Parameters["@BP"].Value = (object)this.txtBP1.Text;
+            oleDbCommand.Parameters["@BP"].Value = this.txtBP1.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@UrinOp", OleDbType.VarChar));
-            oleDbCommand.Parameters["@UrinOp"].Value = (object)this.txtUrineOutPut1.Text;
+            oleDbCommand.Parameters["@UrinOp"].Value = this.txtUrineOutPut1.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@IPDNo", OleDbType.VarChar));
-            oleDbCommand.Parameters["@IPDNo"].Value = (object)this.lblIPDNo.Text;
+            oleDbCommand.Parameters["@IPDNo"].Value = this.lblIPDNo.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@MonthSearch", OleDbType.VarChar));
-            oleDbCommand.Parameters["@MonthSearch"].Value = (object)this.monthsearch;
+            oleDbCommand.Parameters["@MonthSearch"].Value = this.monthsearch;
             oleDbCommand.Parameters.Add(new OleDbParameter("@searchdate", OleDbType.VarChar));
-            oleDbCommand.Parameters["@searchdate"].Value = (object)this.searchdate;
+            oleDbCommand.Parameters["@searchdate"].Value = this.searchdate;
             oleDbCommand.Parameters.Add(new OleDbParameter("@remark", OleDbType.VarChar));
-            oleDbCommand.Parameters["@remark"].Value = (object)this.txtDoctorNote1.Text;
+            oleDbCommand.Parameters["@remark"].Value = this.txtDoctorNote1.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@Inpu", OleDbType.VarChar));
-            oleDbCommand.Parameters["@Inpu"].Value = (object)this.txtInp1.Text;
+            oleDbCommand.Parameters["@Inpu"].Value = this.txtInp1.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@drname", OleDbType.VarChar));
             // drname is always stored empty here, matching the empty argument sent to the service.
-            oleDbCommand.Parameters["@drname"].Value = (object)"";
+            oleDbCommand.Parameters["@drname"].Value = "";
             oleDbCommand.Parameters.Add(new OleDbParameter("@PtName", OleDbType.VarChar));
-            oleDbCommand.Parameters["@PtName"].Value = (object)this.lblPtName.Text;
+            oleDbCommand.Parameters["@PtName"].Value = this.lblPtName.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@SrNo", OleDbType.VarChar));
-            oleDbCommand.Parameters["@SrNo"].Value = (object)this.lblMonSrNo.Text;
+            oleDbCommand.Parameters["@SrNo"].Value = this.lblMonSrNo.Text;
             oleDbCommand.Parameters.Add(new OleDbParameter("@DrainOP", OleDbType.VarChar));
-            oleDbCommand.Parameters["@DrainOP"].Value = (object)this.txtDrainOp.Text;
+            oleDbCommand.Parameters["@DrainOP"].Value = this.txtDrainOp.Text;
             oleDbConnection.Open();
-            int num = (int)oleDbCommand.ExecuteNonQuery();
+            oleDbCommand.ExecuteNonQuery();
             oleDbConnection.Close();
         }
 
@@ -1130,7 +1129,7 @@ namespace IPDAppOnline
             this.DateSearch();
             if (this.ddlTime.Text == "")
             {
-                int num1 = (int)MessageBox.Show("Enter Time.");
+                MessageBox.Show("Enter Time.");
             }
             else
             {
@@ -1138,7 +1137,7 @@ namespace IPDAppOnline
                 this.InsertGenExam();
                 this.MonSrNo();
                 this.clear();
-                int num2 = (int)MessageBox.Show("Record Added.");
+                MessageBox.Show("Record Added.");
                 this.ShowDataMonitoring();
             }
         }
@@ -1149,9 +1148,9 @@ namespace IPDAppOnline
         /// </summary>
         private void btnExit_Click(object sender, EventArgs e)
         {
-            ApplicationData.PtName = (string)null;
-            ApplicationData.Action = (string)null;
-            ApplicationData.MedDate = (string)null;
+            ApplicationData.PtName = null;
+            ApplicationData.Action = null;
+            ApplicationData.MedDate = null;
             GlobalClass.prescription = null;
             this.Hide();
         }
@@ -1165,15 +1164,15 @@ namespace IPDAppOnline
             this.DateSearch();
             if (this.txtMedName.Text == "")
             {
-                int num1 = (int)MessageBox.Show("Enter Medicine Name.");
+                MessageBox.Show("Enter Medicine Name.");
             }
             else if (this.txtRoute.Text == "")
             {
-                int num2 = (int)MessageBox.Show("Enter Route.");
+                MessageBox.Show("Enter Route.");
             }
             else if (this.txtDose.Text == "")
             {
-                int num3 = (int)MessageBox.Show("Enter Dose.");
+                MessageBox.Show("Enter Dose.");
             }
             else
             {
@@ -1182,7 +1181,7 @@ namespace IPDAppOnline
                 this.MedSrNo();
                 this.InsertDiagnosis();
                 this.MedSrNo();
-                int num4 = (int)MessageBox.Show("Record Added.");
+                MessageBox.Show("Record Added.");
                 this.ShowData();
             }
         }
@@ -1344,7 +1343,7 @@ namespace IPDAppOnline
                             // SrNo as text.
                             oleDbCommand.CommandText = "DELETE * From Diagnose Where SrNo=@Ser";
                             oleDbCommand.Parameters.Add("@Ser", OleDbType.VarChar);
-                            oleDbCommand.Parameters["@Ser"].Value = (object)text;
+                            oleDbCommand.Parameters["@Ser"].Value = text;
                             oleDbCommand.Connection = oleDbConnection;
                             oleDbCommand.ExecuteNonQuery();
                             oleDbConnection.Close();
@@ -1437,7 +1436,7 @@ namespace IPDAppOnline
                             // InsertGenExam stored from lblMonSrNo.
                             oleDbCommand.CommandText = "DELETE * From Monitoring Where SrNo=@Ser";
                             oleDbCommand.Parameters.Add("@Ser", OleDbType.VarChar);
-                            oleDbCommand.Parameters["@Ser"].Value = (object)text;
+                            oleDbCommand.Parameters["@Ser"].Value = text;
                             oleDbCommand.Connection = oleDbConnection;
                             oleDbCommand.ExecuteNonQuery();
                             oleDbConnection.Close();
@@ -1454,7 +1453,7 @@ namespace IPDAppOnline
             for (int index = 0; index < count1; ++index)
             {
                 string text = this.dataGridView2.Rows[this.dataGridView2.SelectedRows[0].Index].Cells[0].Value.ToString();
-                int num = (int)MessageBox.Show("Are you sure want to EDIT this record ?", "EDIT ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                MessageBox.Show("Are you sure want to EDIT this record ?", "EDIT ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
         }
     }

@@ -12,8 +12,8 @@ namespace IPDAppOnline
     {
         private OleDbConnection con;
         private RichTextBox txtDetails;
-        private DataGridViewTextBoxColumn Chapter;
-        private DataGridViewTextBoxColumn Subject1;
+        private DataGridViewTextBoxColumn Details;
+        private DataGridViewTextBoxColumn Advice;
         private Button btnSubmit;
         private Button btnNormalSection;
         private TextBox txtAdvice;
@@ -233,8 +233,8 @@ namespace IPDAppOnline
         private void InitializeComponent()
         {
             this.txtDetails = new RichTextBox();
-            this.Chapter = new DataGridViewTextBoxColumn();
-            this.Subject1 = new DataGridViewTextBoxColumn();
+            this.Details = new DataGridViewTextBoxColumn();
+            this.Advice = new DataGridViewTextBoxColumn();
             this.btnSubmit = new Button();
             this.btnNormalSection = new Button();
             this.txtAdvice = new TextBox();
@@ -253,17 +253,17 @@ namespace IPDAppOnline
             this.txtDetails.TabIndex = 547;
             this.txtDetails.Text = "";
             // 
-            // Chapter
+            // Details
             // 
-            this.Chapter.HeaderText = "Details";
-            this.Chapter.Name = "Chapter";
-            this.Chapter.Width = 650;
+            this.Details.HeaderText = "Details";
+            this.Details.Name = "Details";
+            this.Details.Width = 650;
             // 
-            // Subject1
+            // Advice
             // 
-            this.Subject1.HeaderText = "Advice";
-            this.Subject1.Name = "Subject1";
-            this.Subject1.Width = 150;
+            this.Advice.HeaderText = "Advice";
+            this.Advice.Name = "Advice";
+            this.Advice.Width = 150;
             // 
             // btnSubmit
             // 
@@ -326,8 +326,8 @@ namespace IPDAppOnline
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
             this.ID,
-            this.Subject1,
-            this.Chapter});
+            this.Advice,
+            this.Details});
             this.dataGridView1.Location = new Point(27, 12);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.Size = new Size(869, 238);

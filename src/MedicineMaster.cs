@@ -17,12 +17,12 @@ namespace IPDAppOnline
     /// </summary>
     public class MedicineMaster : Form
     {
-        private DataGridViewTextBoxColumn Details;
+        private DataGridViewTextBoxColumn MedName;
         private Label lblSrNo;
-        private DataGridViewTextBoxColumn Note;
-        private DataGridViewTextBoxColumn Generic;
+        private DataGridViewTextBoxColumn MedicineType;
+        private DataGridViewTextBoxColumn Dose;
         private DataGridViewTextBoxColumn ID;
-        private DataGridViewTextBoxColumn asew;
+        private DataGridViewTextBoxColumn Days1;
         private Label label14;
         private DataGridViewTextBoxColumn Column3;
         private DataGridViewTextBoxColumn Column2;
@@ -58,12 +58,12 @@ namespace IPDAppOnline
 
         private void InitializeComponent()
         {
-            this.Details = new DataGridViewTextBoxColumn();
+            this.MedName = new DataGridViewTextBoxColumn();
             this.lblSrNo = new Label();
-            this.Note = new DataGridViewTextBoxColumn();
-            this.Generic = new DataGridViewTextBoxColumn();
+            this.MedicineType = new DataGridViewTextBoxColumn();
+            this.Dose = new DataGridViewTextBoxColumn();
             this.ID = new DataGridViewTextBoxColumn();
-            this.asew = new DataGridViewTextBoxColumn();
+            this.Days1 = new DataGridViewTextBoxColumn();
             this.label14 = new Label();
             this.Column3 = new DataGridViewTextBoxColumn();
             this.Column2 = new DataGridViewTextBoxColumn();
@@ -86,11 +86,11 @@ namespace IPDAppOnline
             ((ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
             // 
-            // Details
+            // MedName
             // 
-            this.Details.HeaderText = "Medicine Name";
-            this.Details.Name = "Details";
-            this.Details.Width = 250;
+            this.MedName.HeaderText = "Medicine Name";
+            this.MedName.Name = "MedName";
+            this.MedName.Width = 250;
             // 
             // lblSrNo
             // 
@@ -103,17 +103,17 @@ namespace IPDAppOnline
             this.lblSrNo.TabIndex = 1721;
             this.lblSrNo.Text = "0";
             // 
-            // Note
+            // MedicineType
             // 
-            this.Note.HeaderText = "Med Type";
-            this.Note.Name = "Note";
-            this.Note.Width = 90;
+            this.MedicineType.HeaderText = "Med Type";
+            this.MedicineType.Name = "MedicineType";
+            this.MedicineType.Width = 90;
             // 
-            // Generic
+            // Dose
             // 
-            this.Generic.HeaderText = "Dose";
-            this.Generic.Name = "Generic";
-            this.Generic.Width = 80;
+            this.Dose.HeaderText = "Dose";
+            this.Dose.Name = "Dose";
+            this.Dose.Width = 80;
             // 
             // ID
             // 
@@ -121,11 +121,11 @@ namespace IPDAppOnline
             this.ID.Name = "ID";
             this.ID.Width = 50;
             // 
-            // asew
+            // Days1
             // 
-            this.asew.HeaderText = "Days";
-            this.asew.Name = "asew";
-            this.asew.Width = 80;
+            this.Days1.HeaderText = "Days";
+            this.Days1.Name = "Days1";
+            this.Days1.Width = 80;
             // 
             // label14
             // 
@@ -304,10 +304,10 @@ namespace IPDAppOnline
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
             this.ID,
-            this.Note,
-            this.Details,
-            this.Generic,
-            this.asew,
+            this.MedicineType,
+            this.MedName,
+            this.Dose,
+            this.Days1,
             this.Column3,
             this.Column4,
             this.Column2});

@@ -69,10 +69,10 @@ namespace IPDAppOnline
         private Label label13;
         private TextBox txtDrainOp;
         /// <summary>
-        /// yer, searchdate and monthsearch are filled only by DateSearch. Call it before any insert
+        /// year, searchdate and monthsearch are filled only by DateSearch. Call it before any insert
         /// that reads them.
         /// </summary>
-        private string yer = "";
+        private string year = "";
         private string searchdate = "";
         private string monthsearch = "";
         private abc.WebService newuse = new abc.WebService();
@@ -899,15 +899,15 @@ namespace IPDAppOnline
         {
             this.dtpDOO.Format = DateTimePickerFormat.Custom;
             this.dtpDOO.CustomFormat = "dd";
-            string text1 = this.dtpDOO.Text;
+            string day = this.dtpDOO.Text;
             this.dtpDOO.Format = DateTimePickerFormat.Custom;
             this.dtpDOO.CustomFormat = "MM";
-            string text2 = this.dtpDOO.Text;
+            string month = this.dtpDOO.Text;
             this.dtpDOO.Format = DateTimePickerFormat.Custom;
             this.dtpDOO.CustomFormat = "yyyy";
-            this.yer = this.dtpDOO.Text;
-            this.searchdate = this.yer + text2 + text1;
-            this.monthsearch = this.yer + text2;
+            this.year = this.dtpDOO.Text;
+            this.searchdate = this.year + month + day;
+            this.monthsearch = this.year + month;
             this.dtpDOO.Format = DateTimePickerFormat.Custom;
             // Restores the display format. Inserts read dtpDOO.Text as ExDate straight after this
             // method, so they depend on this line.

@@ -374,20 +374,28 @@ namespace IPDAppOnline
 
         }
         /// <summary>
+        /// Takes the loaded report off the viewer, then closes and disposes it. The consent and
+        /// form viewers release theirs through this too.
+        /// </summary>
+        internal static void CloseReport(CrystalDecisions.Windows.Forms.CrystalReportViewer viewer)
+        {
+            ReportDocument loadedReport = viewer.ReportSource as ReportDocument;
+            if (loadedReport != null)
+            {
+                viewer.ReportSource = null;
+                loadedReport.Close();
+                loadedReport.Dispose();
+            }
+        }
+        /// <summary>
         /// Releases the loaded report and designer-created components only on an explicit
         /// dispose, then lets the base Form release the viewer and the window.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && crystalReportViewer1 != null)
+            if (disposing)
             {
-                ReportDocument loadedReport = crystalReportViewer1.ReportSource as ReportDocument;
-                if (loadedReport != null)
-                {
-                    crystalReportViewer1.ReportSource = null;
-                    loadedReport.Close();
-                    loadedReport.Dispose();
-                }
+                CloseReport(crystalReportViewer1);
             }
             if (disposing && (components != null))
             {

@@ -6,15 +6,9 @@ namespace IPDAppOnline
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && crystalReportViewer1 != null)
+            if (disposing)
             {
-                CrystalDecisions.CrystalReports.Engine.ReportDocument loadedReport = crystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-                if (loadedReport != null)
-                {
-                    crystalReportViewer1.ReportSource = null;
-                    loadedReport.Close();
-                    loadedReport.Dispose();
-                }
+                CerificateViewer.CloseReport(crystalReportViewer1);
             }
             if (disposing && (components != null))
             {

@@ -12,6 +12,8 @@ namespace IPDAppOnline.Tests
 {
     public class CaseRecordTests : FormTest
     {
+        private readonly app::IPDAppOnline.abc.WebService service = new app::IPDAppOnline.abc.WebService();
+
         private void AssertCopied(string ipdno, string name, int bills)
         {
             Assert.Equal(name, Local("SELECT PtName FROM PatientDetails WHERE IPDNo = @p0", ipdno).Rows[0][0]);
@@ -19,9 +21,9 @@ namespace IPDAppOnline.Tests
             {
                 Assert.Equal(1, Local("SELECT * FROM " + table + " WHERE IPDNo = @p0", ipdno).Rows.Count);
             }
-            int treatments = new app::IPDAppOnline.abc.WebService().GetIPDMedTreatDataIPD(ipdno).Tables["IPDDiagnose"].Rows.Count;
+            int treatments = service.GetIPDMedTreatDataIPD(ipdno).Tables["IPDDiagnose"].Rows.Count;
             Assert.Equal(treatments, Local("SELECT * FROM Diagnose WHERE IPDNo = @p0", ipdno).Rows.Count);
-            int monitorings = new app::IPDAppOnline.abc.WebService().GetMonitoringDetailsIPDNo(ipdno).Tables["Monitoring"].Rows.Count;
+            int monitorings = service.GetMonitoringDetailsIPDNo(ipdno).Tables["Monitoring"].Rows.Count;
             Assert.Equal(monitorings, Local("SELECT * FROM Monitoring WHERE IPDNo = @p0", ipdno).Rows.Count);
             Assert.Equal(bills, Local("SELECT * FROM NewBill WHERE IPDNo = @p0", ipdno).Rows.Count);
         }
@@ -98,7 +100,6 @@ namespace IPDAppOnline.Tests
         [Fact]
         public void TreatmentWithoutSearchDatesIsCopied()
         {
-            var service = new app::IPDAppOnline.abc.WebService();
             string srNo = (System.Convert.ToInt64(service.GetIPDMedTreatSrNo().Tables["IPDDiagnose"].Rows[0][0]) + 1).ToString();
             service.InsertIPDMedTreat("IPD/2", "TAB", "Iron", "1", "30", "30", "After food", "SURG", "", "Oral", "NO", "", "03-12-2026", "", "", srNo, "09:00", "", "Sr. Nurse");
             try

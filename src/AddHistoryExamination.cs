@@ -70,7 +70,7 @@ namespace IPDAppOnline
 
             // OLE DB binds parameters by position, not by name, so the order of the columns and
             // placeholders here decides which value lands in which column.
-            String insertSql = "INSERT INTO [HistoryExamination] ([IPDNo], [Look], [Temp], [HRPR], [RR], [SPO2], [Other], [BP], [Pallar], [Oedem], [ICT], [Cynosis], [RespSyst], [CVS], [PA], [CNS], [Diagnosis], [treat], [CC], [HOPI], [pasthist], [immuHist], [DietHist], [SocioHist]) VALUES (@IPDNo, @Look, @Temp, @HRPR, @RR, @SPO2, @Other, @BP, @Pallar, @Oedem, @ICT, @Cynosis, @RespSyst, @CVS, @PA, @CNS, @Diagnosis, @treat, @CC, @HOPI, @pasthist, @immuHist, @DietHist, @SocioHist)";
+            String insertSql = "INSERT INTO [HistoryExamination] ([IPDNo], [Look], [Temp], [HRPR], [RR], [SPO2], [Other], [BP], [Pallar], [Oedem], [ICT], [Cynosis], [RespSyst], [CVS], [PA], [CNS], [Diagnosis], [treat], [CC], [HOPI], [pasthist], [immuHist], [DietHist], [SocioHist], [gravida], [parity], [Abortion], [Live], [male], [female], [lscs], [ftnd], [forcep], [vacuum], [LMP], [EDD], [gawk]) VALUES (@IPDNo, @Look, @Temp, @HRPR, @RR, @SPO2, @Other, @BP, @Pallar, @Oedem, @ICT, @Cynosis, @RespSyst, @CVS, @PA, @CNS, @Diagnosis, @treat, @CC, @HOPI, @pasthist, @immuHist, @DietHist, @SocioHist, @gravida, @parity, @Abortion, @Live, @male, @female, @lscs, @ftnd, @forcep, @vacuum, @LMP, @EDD, @gawk)";
 
 
             OleDbCommand comdRegDataEntry = new OleDbCommand(insertSql, conn);

@@ -269,10 +269,10 @@ namespace IPDAppOnline
             this.button2.Click += new EventHandler(this.button2_Click);
             this.ddlTime.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.ddlTime.FormattingEnabled = true;
-            this.ddlTime.Items.AddRange(new object[16]
+            this.ddlTime.Items.AddRange(new object[17]
             {
         "6AM-8AM",
-        "8AM-9PM",
+        "8AM-9AM",
         "9AM-10AM",
         "10AM-11AM",
         "11AM-12PM",
@@ -285,6 +285,7 @@ namespace IPDAppOnline
         "6PM-7PM",
         "7PM-8PM",
         "8PM-9PM",
+        "9PM-10PM",
         "10PM-11PM",
         "11PM-12AM"
             });
@@ -598,10 +599,10 @@ namespace IPDAppOnline
             this.label43.Text = "Date";
             this.ddlEndTime.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.ddlEndTime.FormattingEnabled = true;
-            this.ddlEndTime.Items.AddRange(new object[16]
+            this.ddlEndTime.Items.AddRange(new object[17]
             {
         "6AM-8AM",
-        "8AM-9PM",
+        "8AM-9AM",
         "9AM-10AM",
         "10AM-11AM",
         "11AM-12PM",
@@ -614,6 +615,7 @@ namespace IPDAppOnline
         "6PM-7PM",
         "7PM-8PM",
         "8PM-9PM",
+        "9PM-10PM",
         "10PM-11PM",
         "11PM-12AM"
             });
@@ -624,10 +626,10 @@ namespace IPDAppOnline
             this.ddlEndTime.KeyDown += new KeyEventHandler(this.ddlEndTime_KeyDown);
             this.ddlStartTime.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.ddlStartTime.FormattingEnabled = true;
-            this.ddlStartTime.Items.AddRange(new object[16]
+            this.ddlStartTime.Items.AddRange(new object[17]
             {
         "6AM-8AM",
-        "8AM-9PM",
+        "8AM-9AM",
         "9AM-10AM",
         "10AM-11AM",
         "11AM-12PM",
@@ -640,6 +642,7 @@ namespace IPDAppOnline
         "6PM-7PM",
         "7PM-8PM",
         "8PM-9PM",
+        "9PM-10PM",
         "10PM-11PM",
         "11PM-12AM"
             });

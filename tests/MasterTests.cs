@@ -156,7 +156,8 @@ namespace IPDAppOnline.Tests
             Call(form, "txtMedName_KeyDown", new KeyEventArgs(Keys.Return));
             Assert.Equal("3", Get<TextBox>(form, "txtDose").Text);
             Assert.Equal("Oral", Get<TextBox>(form, "txtRoute").Text);
-            Get<ComboBox>(form, "ddlStartTime").Text = "08:00";
+            Get<ComboBox>(form, "ddlStartTime").SelectedItem = "8AM-9AM";
+            Get<ComboBox>(form, "ddlEndTime").SelectedItem = "9PM-10PM";
             Get<TextBox>(form, "txtGivenBy").Text = "Nurse " + unique;
             string srNo = Get<Label>(form, "lblSrNo").Text;
 
@@ -165,6 +166,7 @@ namespace IPDAppOnline.Tests
             Assert.Contains(srNo, Column(Get<DataGridView>(form, "dataGridView1"), 0));
             DataRow stored = service.GetIPDMedTreatDataSrNo(srNo).Tables["IPDDiagnose"].Rows[0];
             Assert.Equal("Nurse " + unique, stored["GivenBy"]);
+            Assert.Equal("8AM-9AM 9PM-10PM", stored["StartTime"] + " " + stored["EndTime"]);
             Assert.Equal("TAB", Local("SELECT medtyp FROM Diagnose WHERE SrNo = @p0", srNo).Rows[0][0]);
 
             // Editing the row changes it in the service and the local table, not a master medicine.
@@ -189,7 +191,7 @@ namespace IPDAppOnline.Tests
         public void TreatmentAddsAMonitoringReadingAndDeletesIt()
         {
             TreatmentOnIndoor form = Treatment();
-            Get<ComboBox>(form, "ddlTime").Text = "10:00";
+            Get<ComboBox>(form, "ddlTime").SelectedItem = "9PM-10PM";
             Get<TextBox>(form, "txtPRHR1").Text = "76";
             Get<TextBox>(form, "txtDrainOp").Text = "20";
             string srNo = Get<Label>(form, "lblMonSrNo").Text;
@@ -198,6 +200,7 @@ namespace IPDAppOnline.Tests
 
             Assert.Contains(srNo, Column(Get<DataGridView>(form, "dataGridView2"), 0));
             Assert.Equal("76", service.GetMonitoringDataSrNo(srNo).Tables["Monitoring"].Rows[0]["PRHR"]);
+            Assert.Equal("9PM-10PM", service.GetMonitoringDataSrNo(srNo).Tables["Monitoring"].Rows[0]["ExTime"]);
             Assert.Equal("20", Local("SELECT DrainOP FROM Monitoring WHERE SrNo = @p0", srNo).Rows[0][0]);
 
             PressOnRow(form, "dataGridView2", 0, srNo, Keys.Delete);

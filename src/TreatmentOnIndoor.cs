@@ -94,9 +94,8 @@ namespace IPDAppOnline
         /// </summary>
         private string action1;
         /// <summary>
-        /// medtype, medadvice and narcodrug are set only when Enter is pressed in txtMedName and
-        /// the medicine is found. Otherwise they keep the values from an earlier lookup, or stay
-        /// null.
+        /// medtype, medadvice and narcodrug are looked up again from the medicine name when a
+        /// single medicine is added, and are empty for a name not in the master.
         /// </summary>
         private string medtype;
         private string medadvice;
@@ -999,7 +998,17 @@ namespace IPDAppOnline
             else
             {
                 // The single-medicine path takes start time, end time and given-by from the entry
-                // controls, with Days and total quantity fixed at "0".
+                // controls, with Days and total quantity fixed at "0". Type, advice and narcotic
+                // flag come from the master record of the name in the box, also when it was picked
+                // from the list without Enter, and are empty for a name not in the master.
+                DataSet medicineDataName = this.newuse.GetMedicineDataName(this.txtMedName.Text);
+                this.medtype = this.medadvice = this.narcodrug = "";
+                if (medicineDataName.Tables["Medicine"].Rows.Count > 0)
+                {
+                    this.medtype = medicineDataName.Tables["Medicine"].Rows[0]["MedicineType"].ToString();
+                    this.medadvice = medicineDataName.Tables["Medicine"].Rows[0]["MedAdvice"].ToString();
+                    this.narcodrug = medicineDataName.Tables["Medicine"].Rows[0]["narcodrug"].ToString();
+                }
                 this.newuse.InsertIPDMedTreat(this.lblIPDNo.Text, this.medtype, this.txtMedName.Text, this.txtDose.Text, "0", "0", this.medadvice, this.action1, "", this.txtRoute.Text, this.narcodrug, "", this.dtpDOO.Text, this.searchdate, this.monthsearch, this.lblSrNo.Text, this.ddlStartTime.Text, this.ddlEndTime.Text, this.txtGivenBy.Text);
                 AddMedicineDose addMedicineDose = new AddMedicineDose();
                 addMedicineDose.IPDNo = this.lblIPDNo.Text;
@@ -1245,7 +1254,7 @@ namespace IPDAppOnline
 
         /// <summary>
         /// On Enter, the medicine details are filled in from the master record. An unknown name
-        /// gets a dose of "1" and leaves the earlier type, advice and route values in place.
+        /// gets a dose of "1" and leaves the earlier route in place.
         /// </summary>
         private void txtMedName_KeyDown(object sender, KeyEventArgs e)
         {

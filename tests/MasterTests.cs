@@ -185,6 +185,15 @@ namespace IPDAppOnline.Tests
             PressOnRow(form, "dataGridView1", 0, srNo, Keys.Delete);
             Assert.Empty(service.GetIPDMedTreatDataSrNo(srNo).Tables["IPDDiagnose"].Rows);
             Assert.Empty(Local("SELECT * FROM Diagnose").Rows);
+
+            // A name picked from the list and added without Enter gets its own type and advice.
+            Get<TextBox>(form, "txtMedName").Text = "Ceftriaxone";
+            Get<TextBox>(form, "txtDose").Text = "1 gm";
+            Call(form, "button1_Click");
+            DataRow added = Local("SELECT medtyp, SrNo FROM Diagnose").Rows[0];
+            Assert.Equal("INJ", added["medtyp"]);
+            Assert.Equal("IV", service.GetIPDMedTreatDataSrNo(added["SrNo"].ToString()).Tables["IPDDiagnose"].Rows[0]["medadvice"]);
+            service.DeleteIPDMedTreat(added["SrNo"].ToString());
         }
 
         [Fact]

@@ -94,8 +94,8 @@ namespace IPDAppOnline
         /// </summary>
         private string action1;
         /// <summary>
-        /// medtype, medadvice and narcodrug are looked up again from the medicine name when a
-        /// single medicine is added, and are empty for a name not in the master.
+        /// medtype, medadvice and narcodrug are looked up from the medicine name when a single
+        /// medicine is added, and are empty for a name not in the master.
         /// </summary>
         private string medtype;
         private string medadvice;
@@ -1253,8 +1253,8 @@ namespace IPDAppOnline
         }
 
         /// <summary>
-        /// On Enter, the medicine details are filled in from the master record. An unknown name
-        /// gets a dose of "1" and leaves the earlier route in place.
+        /// On Enter, dose and route are filled in from the master record. An unknown name gets a
+        /// dose of "1" and leaves the earlier route in place.
         /// </summary>
         private void txtMedName_KeyDown(object sender, KeyEventArgs e)
         {
@@ -1265,9 +1265,6 @@ namespace IPDAppOnline
             if (medicineDataName.Tables["Medicine"].Rows.Count > 0)
             {
                 this.txtDose.Text = medicineDataName.Tables["Medicine"].Rows[0]["Dose"].ToString();
-                this.medtype = medicineDataName.Tables["Medicine"].Rows[0]["MedicineType"].ToString();
-                this.medadvice = medicineDataName.Tables["Medicine"].Rows[0]["MedAdvice"].ToString();
-                this.narcodrug = medicineDataName.Tables["Medicine"].Rows[0]["narcodrug"].ToString();
                 this.txtRoute.Text = medicineDataName.Tables["Medicine"].Rows[0]["rout"].ToString();
             }
             else
